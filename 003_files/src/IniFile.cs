@@ -2,8 +2,6 @@ using System.Text;
 using System.Runtime.InteropServices;
 using System.Reflection;
 using files;
-using System.Windows;
-using System.Windows.Controls;
 
 namespace files
 {

@@ -2,7 +2,7 @@ using System;
 using System.Drawing;
 using System.Reflection;
 using System.IO;
-using System.Windows;
+using System.Windows.Forms;
 using JRO;
 
 namespace files
@@ -776,7 +776,7 @@ namespace files
             {
                 // Errors are shown to the user rather than thrown, so callers cannot tell whether
                 // the save succeeded.
-                System.Windows.MessageBox.Show(ex.ToString());
+                MessageBox.Show(ex.ToString());
             }
         }
 
