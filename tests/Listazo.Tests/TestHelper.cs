@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Reflection;
 using Xunit;
 
 // The program keeps its state in static fields (files.files, lang, the main window's connection),
@@ -17,6 +18,28 @@ namespace Listazo.Tests
             Directory.CreateDirectory(dir);
             files.files.aktualisKonyvtar = dir;
             return dir;
+        }
+
+        /// <summary>The test's output folder (with lang\ and the stand-ins) as the program folder.</summary>
+        public static string KimenetiKonyvtar()
+        {
+            files.files.aktualisKonyvtar = Path.GetDirectoryName(typeof(TestHelper).Assembly.Location);
+            return files.files.aktualisKonyvtar;
+        }
+
+        /// <summary>The repository's root (where Listazo.sln is).</summary>
+        public static string ForrasKonyvtar()
+        {
+            string dir = Path.GetDirectoryName(typeof(TestHelper).Assembly.Location);
+            while (!File.Exists(Path.Combine(dir, "Listazo.sln")))
+                dir = Path.GetDirectoryName(dir);
+            return dir;
+        }
+
+        /// <summary>A form's control by its field name.</summary>
+        public static T Vezerlo<T>(object form, string nev)
+        {
+            return (T)form.GetType().GetField(nev, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
     }
 }

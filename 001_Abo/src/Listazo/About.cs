@@ -1,5 +1,4 @@
 using files;
-using lang;
 using System;
 using System.Diagnostics;
 using System.Drawing;
