@@ -813,7 +813,7 @@ namespace MediaCatalog
             this.dvdCopyCountBox.Size = new System.Drawing.Size(100, 20);
             this.dvdCopyCountBox.TabIndex = 17;
             this.dvdCopyCountBox.Text = "01";
-            this.dvdCopyCountBox.TextChanged += new System.EventHandler(this.rdBtnDVD_CheckedChanged);
+            this.dvdCopyCountBox.TextChanged += new System.EventHandler(this.mskdDbDVD_TextChanged);
             // 
             // vScrBDVD
             // 

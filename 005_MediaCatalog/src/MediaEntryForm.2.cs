@@ -11,12 +11,10 @@ namespace MediaCatalog
 
 		//Tárolónk
 
-		System.Data.OleDb.OleDbConnection Felvitel;
 
 		//Egyéb adatok
 
 
-		OtherDatas EgyebAdatokAblak;
 
 		/// <summary>
 		/// Program nyelve
@@ -309,178 +307,16 @@ namespace MediaCatalog
 		#region Tárolók létrehozása
 		// Címkék************************************************************************************
 		// Albumnál
-		private System.Windows.Forms.Button btnRogzitUjAdat;
-		private System.Windows.Forms.Button btnRogzitKilep;
-		private System.Windows.Forms.Button btnNemRogzitKilep;
-		private System.Windows.Forms.TabControl tbCtrlFelvitel;
-		private System.Windows.Forms.TabPage upZeneiAlbum;
-		private System.Windows.Forms.TabPage upZeneiVal;
-		private System.Windows.Forms.TabPage upFilm;
-		private System.Windows.Forms.TabPage upSori;
-		private System.Windows.Forms.TabPage upGames;
-		private System.Windows.Forms.TabPage upProgs;
-		private System.Windows.Forms.TabPage upVHS;
-		private System.Windows.Forms.TabPage upKonyv;
-		private System.Windows.Forms.TabPage upBakelit;
-		private System.Windows.Forms.TabPage upSajat;
-		private System.Windows.Forms.Label lblalbumCDAzonosito;
-		private System.Windows.Forms.Label lblSzamTomoritese;
-		private System.Windows.Forms.Label lblalbumSzamMerete;
-		private System.Windows.Forms.Label lblalbumSzamHossza;
-		private System.Windows.Forms.Label lblalbumSzamCime;
-		private System.Windows.Forms.Label lblalbumCime;
-		private System.Windows.Forms.Label lblalbumZenekarNeve;
-		private System.Windows.Forms.CheckBox ChkBxalbumCDBeallit;
-		private System.Windows.Forms.CheckBox chkBxAlbumCimAzonos;
-		private System.Windows.Forms.CheckBox chkBxAlbumZenekarAzonos;
 		// Válogatásnál
-		private System.Windows.Forms.Label lblvalogatasCDAzonosito;
-		private System.Windows.Forms.Label lblvalogatasSzamTomoritese;
-		private System.Windows.Forms.Label lblvalogatasSzamMerete;
-		private System.Windows.Forms.Label lblvalogatasSzamHossza;
-		private System.Windows.Forms.Label lblvalogatasSzamCime;
-		private System.Windows.Forms.Label lblvalogatasAlbumCime;
-		private System.Windows.Forms.Label lblvalogatasZenekarNeve;
 		// Film
-		private System.Windows.Forms.GroupBox FilmTipusa;
-		private System.Windows.Forms.RadioButton hdRadioButton;
-		private System.Windows.Forms.RadioButton rdBtnDivX;
-		private System.Windows.Forms.RadioButton dvdRadioButton;
-		private System.Windows.Forms.Label lblDVDEredetiCime;
-		private System.Windows.Forms.Label lblDVDCime;
-		private System.Windows.Forms.ComboBox cmbBxAlbumStilus;
-		private System.Windows.Forms.Label lblAlbumStilus;
-		private System.Windows.Forms.CheckBox chkBxValogatasAlbumCimAzonos;
-		private System.Windows.Forms.CheckBox chkBxValogatasZenekarAzonos;
-		private System.Windows.Forms.ComboBox cmbBxValogatasStilus;
-		private System.Windows.Forms.Label lblValogatasStilus;
-		private System.Windows.Forms.Label lblDbDVD;
-		private System.Windows.Forms.Label lblFilmFelirat;
-		private System.Windows.Forms.Label lblFilmStilus;
-		private System.Windows.Forms.Label lblFilmHang;
-		private System.Windows.Forms.Button btnFilmHangHozzaad;
-		private System.Windows.Forms.ComboBox cmbBxFilmHangLista;
-		private System.Windows.Forms.Button btnListakbolTorol;
-		private System.Windows.Forms.Label lblFilmIdo;
-		private System.Windows.Forms.Button btnFilmStilusHozzaad;
-		private System.Windows.Forms.ComboBox cmbBxFilmStilusLista;
-		private System.Windows.Forms.Button btnFilmFeliratHozzaad;
-		private System.Windows.Forms.ComboBox cmbBxFilmFeliratLista;
 		// Sorozatok
-		private System.Windows.Forms.GroupBox SoriFilmTipusa;
-		private System.Windows.Forms.RadioButton rdBtnHDSori;
-		private System.Windows.Forms.RadioButton rdBtnDivXSori;
-		private System.Windows.Forms.RadioButton rdBtnDVDSori;
-		private System.Windows.Forms.Button btnSoriStilusHozzaad;
-		private System.Windows.Forms.ComboBox cmbBxSoriStilusLista;
-		private System.Windows.Forms.Button btnSoriFeliratHozzaad;
-		private System.Windows.Forms.ComboBox cmbBxSoriFeliratLista;
-		private System.Windows.Forms.Button btnSoriHangHozzaad;
-		private System.Windows.Forms.ComboBox cmbBxSoriHangLista;
-		private System.Windows.Forms.Button btnSoriListakbolTorol;
-		private System.Windows.Forms.Label lblSoriIdo;
-		private System.Windows.Forms.Label lblSoriDbDVD;
-		private System.Windows.Forms.Label lblSoriFelirat;
-		private System.Windows.Forms.Label lblSoriStilus;
-		private System.Windows.Forms.Label lblSoriHang;
-		private System.Windows.Forms.Label lblSoriReszEredetiCime;
-		private System.Windows.Forms.Label lblSoriReszCime;
 		// XXX filmeknél
-		private System.Windows.Forms.TabPage upXXXFilm;
-		private System.Windows.Forms.Button btnXXXFilmStilusHozzaad;
-		private System.Windows.Forms.ComboBox cmbBxXXXFilmStilusLista;
-		private System.Windows.Forms.Button btnXXXFilmFeliratHozzaad;
-		private System.Windows.Forms.ComboBox cmbBxXXXFilmFeliratLista;
-		private System.Windows.Forms.Button btnXXXFilmHangHozzaad;
-		private System.Windows.Forms.ComboBox cmbBxXXXFilmHangLista;
-		private System.Windows.Forms.Button btnXXXListakbolTorol;
-		private System.Windows.Forms.Label lblXXXFilmIdo;
-		private System.Windows.Forms.Label lblXXXDbDVD;
-		private System.Windows.Forms.Label lblXXXFilmFelirat;
-		private System.Windows.Forms.Label lblXXXFilmStilus;
-		private System.Windows.Forms.Label lblXXXFilmHang;
-		private System.Windows.Forms.Label lblXXXEredetiCime;
-		private System.Windows.Forms.Label lblXXXCime;
-		private System.Windows.Forms.GroupBox XXXFilmTipusa;
-		private System.Windows.Forms.RadioButton adultHdRadioButton;
-		private System.Windows.Forms.RadioButton adultDivXRadioButton;
-		private System.Windows.Forms.RadioButton adultDvdRadioButton;
-		private System.Windows.Forms.Label lblGameMeret;
-		private System.Windows.Forms.Label lblGameMegjegyzes;
-		private System.Windows.Forms.Label lblGameNev;
-		private System.Windows.Forms.Label lblGameDbDVD;
-		private System.Windows.Forms.Label lblGame;
-		private System.Windows.Forms.Label lblGameKod;
-		private System.Windows.Forms.Label lblPrgDbDVD;
-		private System.Windows.Forms.Label lblPrg;
-		private System.Windows.Forms.Label lblPrgKod;
-		private System.Windows.Forms.Label lblPrgMeret;
-		private System.Windows.Forms.Label lblPrgMegjegyzes;
-		private System.Windows.Forms.Label lblPrgNev;
 		// Könyveknél
-		private System.Windows.Forms.Label lblBookSorozatResze;
-		private System.Windows.Forms.ComboBox cmbBxBookStilus;
-		private System.Windows.Forms.Label lblBookStilus;
-		private System.Windows.Forms.Label lblBookMegjelenes;
-		private System.Windows.Forms.ComboBox cmbBxBookNyelv;
-		private System.Windows.Forms.Label lblBookOldalszam;
-		private System.Windows.Forms.Label lblBookNyelv;
-		private System.Windows.Forms.Label lblBookEredetiCim;
-		private System.Windows.Forms.Label lblBookCim;
 		// VHSknél
-		private System.Windows.Forms.ComboBox cmbBxVHSStilus;
-		private System.Windows.Forms.Label lblVHSStilus;
-		private System.Windows.Forms.Label lblVHSKezdes;
-		private System.Windows.Forms.Label lblVHSKazettaSzama;
-		private System.Windows.Forms.ComboBox cmbBxVHSFelirat;
-		private System.Windows.Forms.Label lblVHSHossz;
-		private System.Windows.Forms.Label lblVHSFelirat;
-		private System.Windows.Forms.ComboBox cmbBxVHSNyelv;
-		private System.Windows.Forms.Label lblVHSNyelv;
-		private System.Windows.Forms.Label lblVHSEredetiCim;
-		private System.Windows.Forms.Label lblVHSCim;
 		// Bakelitnál
-		private System.Windows.Forms.CheckBox chkBxBakelitAlbumAzonos;
-		private System.Windows.Forms.CheckBox chkBxBakelitZenekarAzonos;
-		private System.Windows.Forms.Label lblBakelitFordulat;
-		private System.Windows.Forms.Label lblBakelitIdo;
-		private System.Windows.Forms.Label lblBakelitSzamCime;
-		private System.Windows.Forms.Label lblBakelitAlbum;
-		private System.Windows.Forms.Label lblBakelitEloado;
-		private System.Windows.Forms.Button btnEgyebAdat;
 
-		private System.Windows.Forms.CheckBox chkBxAlbumLossless;
-		private System.Windows.Forms.CheckBox chkBxValogatasLossless;
-		private System.Windows.Forms.ComboBox cmbBxBakelitStilus;
-		private System.Windows.Forms.Label lblBakelitStilus;
 
-		private System.Windows.Forms.Label lblSoriEredetiCime;
-		private System.Windows.Forms.Label lblSoriCime;
-		private System.Windows.Forms.Label lblSajatTablaOszlopAdatFelvitel;
-		private System.Windows.Forms.Label lblSajatOszlopNev;
-		private System.Windows.Forms.Label lblSajatTablanev;
-		private System.Windows.Forms.Label lblSajatTablanevek;
-		private System.Windows.Forms.Button btnSajatOszlopEltavolitasa;
-		private System.Windows.Forms.Button btnSajatOszlopHozzaadasa;
-		private System.Windows.Forms.Button btnSajatOszlopAtnevez;
-		private System.Windows.Forms.CheckBox chkBxElolvasva;
 
-		private System.Windows.Forms.RadioButton uhdRadioButton;
-		private System.Windows.Forms.RadioButton adultUhdRadioButton;
-		private System.Windows.Forms.RadioButton rdBtnUHDSori;
-		private System.Windows.Forms.TabPage upEKonyv;
-		private System.Windows.Forms.CheckBox chkBxEBookElolvasva;
-		private System.Windows.Forms.ComboBox cmbBxEBookStilus;
-		private System.Windows.Forms.Label lblEBookStilus;
-		private System.Windows.Forms.Label lblEBookMegjelenes;
-		private System.Windows.Forms.Label lblEBookOldalszam;
-		private System.Windows.Forms.ComboBox cmbBxEBookNyelv;
-		private System.Windows.Forms.Label lblEBookNyelv;
-		private System.Windows.Forms.Label lblEBookEredetiCim;
-		private System.Windows.Forms.Label lblEBookCim;
-		private System.Windows.Forms.Label lblEBookIro;
-		private System.Windows.Forms.Label lblBookIro;
-		private System.Windows.Forms.Label lblEBookSorozatResze;
 		#endregion
 
 		#region Felvitelhez szükséges záradék generálása
@@ -516,9 +352,7 @@ namespace MediaCatalog
 		public static bool TulajdonosKitoltve = false;
 		#endregion
 
-		private string ValasztottLista = "";
 
-		private bool NincsHianyzoAdat = false;
 
 		#region Rögzítés, kész gomb
 

@@ -1,6 +1,5 @@
 namespace MediaCatalog
 {
-    using files;
     using System;
     using System.Collections.Generic;
     using System.Data.OleDb;

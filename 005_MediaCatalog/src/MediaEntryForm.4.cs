@@ -3,52 +3,16 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Windows.Forms.VisualStyles;
 using System.Data.OleDb;
-using System.Transactions;
 using System.IO;
 using Listazo;
 
 namespace MediaCatalog {
     public partial class MediaEntryForm : System.Windows.Forms.Form {
 
-        private System.Windows.Forms.RadioButton hdRadioButton;
-        private System.Windows.Forms.RadioButton rdBtnDivX;
-        private System.Windows.Forms.RadioButton dvdRadioButton;
 
-        private System.Windows.Forms.ComboBox cmbBxDVDEredetiCime;
-        private System.Windows.Forms.ComboBox dvdTitleBox;
-        private System.Windows.Forms.MaskedTextBox dvdDurationBox;
-        private System.Windows.Forms.ListBox lstBxFilmStilus;
-        private System.Windows.Forms.ListBox lstBxFilmFelirat;
-        private System.Windows.Forms.ListBox lstBxFilmHang;
-        private System.Windows.Forms.ComboBox cmbBxFilmHangLista;
-        private System.Windows.Forms.ComboBox cmbBxFilmStilusLista;
-        private System.Windows.Forms.ComboBox cmbBxFilmFeliratLista;
-        private System.Windows.Forms.MaskedTextBox dvdCopyCountBox;
 
-        private MaskedTextBox adultDvdCopyCountBox;
-        private ComboBox cmbBxXXXFilmStilusLista;
-        private ComboBox cmbBxXXXFilmFeliratLista;
-        private ComboBox cmbBxXXXFilmHangLista;
-        private MaskedTextBox adultDvdDurationBox;
-        private ListBox lstBxXXXFilmStilus;
-        private ListBox lstBxXXXFilmFelirat;
-        private ListBox lstBxXXXFilmHang;
-        private ComboBox cmbBxXXXEredetiCime;
-        private ComboBox cmbBxXXXCime;
-        private RadioButton adultHdRadioButton;
-        private RadioButton adultDivXRadioButton;
-        private RadioButton adultDvdRadioButton;
 
-        private RadioButton uhdRadioButton;
-        private RadioButton adultUhdRadioButton;
 
-        private System.Data.OleDb.OleDbConnection Felvitel;
-        private OtherDatas EgyebAdatokAblak;
-        private bool NincsHianyzoAdat;
-        private String HianyzoAdatok;
-        private String[] SzerkeszteshezAdatok;
-        private int tabla_sora;
-        private String IdoVagyHossz;
 
         /// <summary>
         /// OLE DB binds "?" markers by position, not by name, so the values must be passed in the

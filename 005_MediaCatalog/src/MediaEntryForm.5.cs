@@ -10,39 +10,11 @@ namespace MediaCatalog
     public partial class MediaEntryForm : Form
     {
         #region SC
-        private RadioButton rdBtnHDSori;
-        private RadioButton rdBtnDivXSori;
-        private RadioButton rdBtnDVDSori;
-        private MaskedTextBox mskdSoriDbDVD;
-        private ComboBox cmbBxSoriStilusLista;
-        private ComboBox cmbBxSoriFeliratLista;
-        private ComboBox cmbBxSoriHangLista;
-        private MaskedTextBox mskdTxtBxSoriIdo;
-        private ListBox lstBxSoriStilus;
-        private ListBox lstBxSoriFelirat;
-        private ListBox lstBxSoriHang;
-        private ComboBox cmbBxSoriReszEredetiCime;
-        private ComboBox cmbBxSoriReszCime;
-        private ComboBox cmbBxGameMeret;
-        private ComboBox cmbBxGameMegjegyzes;
-        private ComboBox cmbBxGameNev;
-        private ComboBox cmbBxGameKod;
-        private MaskedTextBox mskdGameDbDVD;
-        private ComboBox cmbBxSoriEredetiCime;
-        private ComboBox cmbBxSoriCime;
 
         #endregion SC
         
-        private RadioButton rdBtnUHDSori;
 
-        private System.Data.OleDb.OleDbConnection Felvitel;
-        private OtherDatas EgyebAdatokAblak;
-        private bool NincsHianyzoAdat;
-        private string HianyzoAdatok;
-        private string[] SzerkeszteshezAdatok;
-        private int tabla_sora;
 
-        private string IdoVagyHossz;
 
         /// <summary>
         /// Every value is bound as a string and a null becomes an empty string, so no column ever

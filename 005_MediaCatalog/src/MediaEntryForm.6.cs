@@ -12,14 +12,6 @@ namespace MediaCatalog
 	{	
 		// Eljárások
 
-			private static void ParameterHozzaadasa(OleDbCommand Parancs, object Ertek)
-			{
-				// OleDb binds "?" placeholders by position, not by name, so the order of calls to
-				// this helper must match the order of placeholders in the SQL text. A null value
-				// is stored as an empty string, and every value is passed as text.
-				Parancs.Parameters.AddWithValue("?", Ertek == null ? "" : Ertek.ToString());
-			}
-
 			/// <summary>
 			/// This method validates the software disc form, copies or renames the chosen pictures,
 			/// then inserts a new row or updates the row being edited.

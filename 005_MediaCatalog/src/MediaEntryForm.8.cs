@@ -409,7 +409,7 @@ namespace MediaCatalog
 						//Letárolom innen fogom tudni, hogy az osztálytáblázat létezik e már vagy éppen újat fogok készíteni
 						string OszlopNev = "";
 						OleDbCommand Letezik_tabla_a_tablanevekben = new OleDbCommand("SELECT tablanev AS eredmeny FROM Egyedi_tabla_adatok WHERE tablanev = ?", Felvitel);
-						Letezik_tabla_a_tablanevekben.Parameters.AddWithValue("?", cmbBxSajatTablanev.Text);
+						Letezik_tabla_a_tablanevekben.Parameters.AddWithValue("?", MenteniNeveSajatTablahoz);
 						OleDbDataReader tmpLetezik_tabla_a_tablanevekben = Letezik_tabla_a_tablanevekben.ExecuteReader();
                         int iOrdinallemez_2111 = tmpLetezik_tabla_a_tablanevekben.GetOrdinal("eredmeny");
 						// Only the last value read is kept. An empty Letezik after the loop means
@@ -592,19 +592,20 @@ namespace MediaCatalog
 		private void EgyeniOszlopszamValtozasTortent()
 		{
 			string OszlopHely = "";
-			if(lstBxSajatOszlopnevek.SelectedIndex < 9) //kétszámjegyűre hozom vissza
-				OszlopHely = "oszlop_0" + (lstBxSajatOszlopnevek.Items.Count + 1); 
+			// az új oszlop a lista utolsó, kiválasztott eleme
+			if(lstBxSajatOszlopnevek.Items.Count < 10) //kétszámjegyűre hozom vissza
+				OszlopHely = "oszlop_0" + lstBxSajatOszlopnevek.Items.Count; 
 			else
-				OszlopHely = "oszlop_" + (lstBxSajatOszlopnevek.Items.Count + 1); 
-			OleDbCommand KulonbEgyeniOszlopok = new OleDbCommand("ALTER TABLE " + Azonosito(cmbBxSajatTablanev.Text) + " ADD  string");
+				OszlopHely = "oszlop_" + lstBxSajatOszlopnevek.Items.Count; 
+			OleDbCommand KulonbEgyeniOszlopok = new OleDbCommand("ALTER TABLE " + Azonosito(cmbBxSajatTablanev.Text) + " ADD " + Azonosito(lstBxSajatOszlopnevek.SelectedItem.ToString().Replace(" ", "_")) + " string");
 			KulonbEgyeniOszlopok.Connection = Felvitel;
 			KulonbEgyeniOszlopok.ExecuteNonQuery();
 
 			KulonbEgyeniOszlopok = null;
-			KulonbEgyeniOszlopok = new OleDbCommand("UPDATE Egyedi_tabla_adatok SET " + OszlopHely + " = ? " + "WHERE tablanev = ?");
+			KulonbEgyeniOszlopok = new OleDbCommand("UPDATE Egyedi_tabla_adatok SET " + OszlopHely + " = ?, oszlopok_szama = " + lstBxSajatOszlopnevek.Items.Count + " WHERE tablanev = ?");
 			// The selected list item is recorded in the registry row under the column slot worked
 			// out above.
-			KulonbEgyeniOszlopok.Parameters.AddWithValue("?", lstBxSajatOszlopnevek.SelectedItem.ToString());
+			KulonbEgyeniOszlopok.Parameters.AddWithValue("?", lstBxSajatOszlopnevek.SelectedItem.ToString().Replace(" ", "_"));
 			KulonbEgyeniOszlopok.Parameters.AddWithValue("?", cmbBxSajatTablanev.Text);
 			KulonbEgyeniOszlopok.Connection = Felvitel;
 			KulonbEgyeniOszlopok.ExecuteNonQuery();

@@ -224,7 +224,7 @@ namespace MediaCatalog
                     // Here too SQLParancs and WordBox are matched by index, so column i goes into
                     // combo box i.
                     string[] SQLParancs = new string[] { "sorozat_cime", "sorozat_eredeti_cime", "resz_cime", "resz_eredeti_cime" };
-                    object[] WordBox = new object[] { cmbBxSoriReszCime, cmbBxSoriReszEredetiCime, cmbBxXXXCime, cmbBxXXXEredetiCime };
+                    object[] WordBox = new object[] { cmbBxSoriCime, cmbBxSoriEredetiCime, cmbBxSoriReszCime, cmbBxSoriReszEredetiCime };
 
                     for (int i = 0; i < SQLParancs.Length; i++)
                     {

@@ -5,7 +5,6 @@ using System.Reflection;
 using System.Resources;
 using System.Windows.Forms;
 using files;
-using lang;
 using Listazo;
 
 namespace MediaCatalog
