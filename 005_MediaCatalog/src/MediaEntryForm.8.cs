@@ -592,12 +592,12 @@ namespace MediaCatalog
 		private void EgyeniOszlopszamValtozasTortent()
 		{
 			string OszlopHely = "";
-			// az új oszlop a lista utolsó, kiválasztott eleme
+			// az új oszlop a lista utolsó eleme
 			if(lstBxSajatOszlopnevek.Items.Count < 10) //kétszámjegyűre hozom vissza
 				OszlopHely = "oszlop_0" + lstBxSajatOszlopnevek.Items.Count; 
 			else
 				OszlopHely = "oszlop_" + lstBxSajatOszlopnevek.Items.Count; 
-			OleDbCommand KulonbEgyeniOszlopok = new OleDbCommand("ALTER TABLE " + Azonosito(cmbBxSajatTablanev.Text) + " ADD " + Azonosito(lstBxSajatOszlopnevek.SelectedItem.ToString().Replace(" ", "_")) + " string");
+			OleDbCommand KulonbEgyeniOszlopok = new OleDbCommand("ALTER TABLE " + Azonosito(cmbBxSajatTablanev.Text) + " ADD " + Azonosito(lstBxSajatOszlopnevek.Items[lstBxSajatOszlopnevek.Items.Count - 1].ToString().Replace(" ", "_")) + " string");
 			KulonbEgyeniOszlopok.Connection = Felvitel;
 			KulonbEgyeniOszlopok.ExecuteNonQuery();
 
@@ -605,7 +605,7 @@ namespace MediaCatalog
 			KulonbEgyeniOszlopok = new OleDbCommand("UPDATE Egyedi_tabla_adatok SET " + OszlopHely + " = ?, oszlopok_szama = " + lstBxSajatOszlopnevek.Items.Count + " WHERE tablanev = ?");
 			// The selected list item is recorded in the registry row under the column slot worked
 			// out above.
-			KulonbEgyeniOszlopok.Parameters.AddWithValue("?", lstBxSajatOszlopnevek.SelectedItem.ToString().Replace(" ", "_"));
+			KulonbEgyeniOszlopok.Parameters.AddWithValue("?", lstBxSajatOszlopnevek.Items[lstBxSajatOszlopnevek.Items.Count - 1].ToString().Replace(" ", "_"));
 			KulonbEgyeniOszlopok.Parameters.AddWithValue("?", cmbBxSajatTablanev.Text);
 			KulonbEgyeniOszlopok.Connection = Felvitel;
 			KulonbEgyeniOszlopok.ExecuteNonQuery();

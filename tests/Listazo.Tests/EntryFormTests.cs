@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Data.OleDb;
 using System.IO;
+using System.Linq;
 using System.Windows.Forms;
 using MediaCatalog;
 using Xunit;
@@ -125,6 +126,80 @@ namespace Listazo.Tests
             Assert.Equal(0, Sorok(lista, "SELECT * FROM dvd_filmek").Rows.Count);
             M<Button>(f, "btnNemRogzitKilep").PerformClick();
             Assert.True(f.IsDisposed);
+        }
+    }
+
+    public class CustomTableEntryTests
+    {
+        static T M<T>(MediaEntryForm f, string nev) { return TestHelper.Vezerlo<T>(f, nev); }
+
+        static void Hiv(MediaEntryForm f, string kezelo)
+        {
+            typeof(MediaEntryForm).GetMethod(kezelo, System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(f, new object[] { f, EventArgs.Empty });
+        }
+
+        /// <summary>Types a column's value the way the form takes it: select the column, type, leave.</summary>
+        static void Adat(MediaEntryForm f, int oszlop, string ertek)
+        {
+            M<ListBox>(f, "lstBxSajatOszlopnevek").SelectedIndex = oszlop;
+            Hiv(f, "lstBxSajatTablanevek_Click");
+            M<ComboBox>(f, "cmbBxSajatTablaOszlopAdatFelvitel").Text = ertek;
+            Hiv(f, "cmbBxSajatTablaOszlopAdatFelvitel_Leave");
+        }
+
+        static MediaEntryForm SajatFul(string tabla)
+        {
+            files.files.UjAdatKlikk = true;
+            var f = new MediaEntryForm("", new string[30], new string[20]);
+            f.Show();
+            M<TabControl>(f, "tbCtrlFelvitel").SelectTab("upSajat");
+            M<ComboBox>(f, "cmbBxSajatTablanev").Text = tabla;
+            M<OtherDatas>(f, "EgyebAdatokAblak").TulajBeallitas("Kovács Éva");
+            return f;
+        }
+
+        [Fact]
+        public void CreateACustomTableAddARowThenAddAColumn()
+        {
+            string lista = Path.Combine(Path.GetTempPath(), "listazo-" + Guid.NewGuid().ToString("N") + ".hmdl");
+            TestHelper.KimenetiKonyvtar();
+            lang.orszag();
+            files.files.torolheto = true;
+            files.files.nyilvantartasFajlLetrehozas(lista, "nem");
+            files.files.UtoljaraMegnyitott = lista;
+
+            MediaEntryForm f = SajatFul("Borok listája");
+            foreach (string oszlop in new[] { "Név", "Évjárat" })
+            {
+                M<ComboBox>(f, "cmbBxSajatOszlopNev").Text = oszlop;
+                M<Button>(f, "btnSajatOszlopHozzaadasa").PerformClick();
+            }
+            Adat(f, 0, "Egri bikavér");
+            Adat(f, 1, "2015");
+            M<Button>(f, "btnRogzitKilep").PerformClick();
+            Assert.True(f.IsDisposed);
+
+            f = SajatFul("Borok_listája");
+            Assert.Equal(new object[] { "Név", "Évjárat" }, M<ListBox>(f, "lstBxSajatOszlopnevek").Items.Cast<object>().ToArray());
+            M<ComboBox>(f, "cmbBxSajatOszlopNev").Text = "Szín";
+            M<Button>(f, "btnSajatOszlopHozzaadasa").PerformClick();
+            Adat(f, 0, "Kadarka");
+            Adat(f, 2, "vörös");
+            M<Button>(f, "btnRogzitKilep").PerformClick();
+
+            var dt = new DataTable();
+            new OleDbDataAdapter("SELECT * FROM Egyedi_tabla_adatok", new OleDbConnection(files.files.DBadatok + lista)).Fill(dt);
+            Assert.Equal(1, dt.Rows.Count);
+            Assert.Equal("Borok_listája", dt.Rows[0]["tablanev"]);
+            Assert.Equal("3", dt.Rows[0]["oszlopok_szama"].ToString());
+            Assert.Equal("Szín", dt.Rows[0]["oszlop_03"]);
+            dt = new DataTable();
+            new OleDbDataAdapter("SELECT * FROM [Borok_listája] ORDER BY tabla_sora", new OleDbConnection(files.files.DBadatok + lista)).Fill(dt);
+            Assert.Equal(2, dt.Rows.Count);
+            Assert.Equal("2015", dt.Rows[0]["Évjárat"]);
+            Assert.Equal("Kovács Éva", dt.Rows[0]["tulaj"]);
+            Assert.Equal("vörös", dt.Rows[1]["Szín"]);
         }
     }
 
