@@ -500,6 +500,62 @@ namespace MediaCatalog
 					for (int i = 0; i < 4; i++)
 						EgyebAdatokAblak.KepBeallitas(i, A[9 + i]);
 					break;
+				case "VHS":
+					cmbBxVHSCim.Text = A[0];
+					cmbBxVHSEredetiCim.Text = A[1];
+					cmbBxVHSNyelv.Text = A[2];
+					cmbBxVHSFelirat.Text = A[3];
+					mskdTxtBxVHSHossz.Text = A[4];
+					cmbBxVHSKazettaSzama.Text = A[5];
+					mskdTxtBxVHSKezdes.Text = A[6];
+					cmbBxVHSStilus.Text = A[7];
+					EgyebAdatokAblak.KolcsonBeallitas(A[8]);
+					EgyebAdatokAblak.TulajBeallitas(A[9]);
+					EgyebAdatokAblak.TaroltHelyBeallitas(A[10]);
+					EgyebAdatokAblak.IroBeallitas(A[11]);
+					EgyebAdatokAblak.RendezoBeallitas(A[12]);
+					EgyebAdatokAblak.SzereplokBeallitas(A[13]);
+					EgyebAdatokAblak.LeirasBeallitas(A[14]);
+					EgyebAdatokAblak.AgeLimitBeallitas(A[19]);
+					EgyebAdatokAblak.PublishedDateBeallitas(A[20]);
+					for (int i = 0; i < 4; i++)
+						EgyebAdatokAblak.KepBeallitas(i, A[15 + i]);
+					break;
+				case "konyv":
+				case "Ekonyv":
+					bool EKonyv = AlbumVagySzam == "Ekonyv";
+					(EKonyv ? cmbBxEBookIro : cmbBxBookIro).Text = A[0];
+					(EKonyv ? cmbBxEBookCim : cmbBxBookCim).Text = A[1];
+					(EKonyv ? cmbBxEBookEredetiCim : cmbBxBookEredetiCim).Text = A[2];
+					(EKonyv ? cmbBxEBookNyelv : cmbBxBookNyelv).Text = A[3];
+					(EKonyv ? cmbBxEBookOldalszam : cmbBxBookOldalszam).Text = A[4];
+					(EKonyv ? cmbBxEBookMegjelenes : cmbBxBookMegjelenes).Text = A[5];
+					(EKonyv ? cmbBxEBookSorozatResze : cmbBxBookSorozatResze).Text = A[6];
+					(EKonyv ? cmbBxEBookStilus : cmbBxBookStilus).Text = A[7];
+					(EKonyv ? chkBxEBookElolvasva : chkBxElolvasva).Checked = A[17] == Listazo.lang.nyelvt[230];
+					EgyebAdatokAblak.KolcsonBeallitas(A[8]);
+					EgyebAdatokAblak.TulajBeallitas(A[9]);
+					EgyebAdatokAblak.TaroltHelyBeallitas(A[10]);
+					EgyebAdatokAblak.SzereplokBeallitas(A[13]);
+					EgyebAdatokAblak.LeirasBeallitas(A[14]);
+					for (int i = 0; i < 2; i++)
+						EgyebAdatokAblak.KepBeallitas(i, A[15 + i]);
+					break;
+				case "bakelit":
+					cmbBxBakelitEloado.Text = A[0];
+					cmbBxBakelitAlbum.Text = A[1];
+					cmbBxBakelitSzamCime.Text = A[2];
+					mskdTxtBxBakelitHossz.Text = A[3];
+					cmbBxBakelitFordulat.Text = A[4];
+					cmbBxBakelitStilus.Text = A[7];
+					EgyebAdatokAblak.KolcsonBeallitas(A[8]);
+					EgyebAdatokAblak.TulajBeallitas(A[9]);
+					EgyebAdatokAblak.TaroltHelyBeallitas(A[10]);
+					EgyebAdatokAblak.AgeLimitBeallitas(A[19]);
+					EgyebAdatokAblak.PublishedDateBeallitas(A[20]);
+					for (int i = 0; i < 2; i++)
+						EgyebAdatokAblak.KepBeallitas(i, A[15 + i]);
+					break;
 			}
 		}
 

@@ -115,6 +115,41 @@ namespace Listazo.Tests
         }
 
         [Fact]
+        public void AddABookThenEditIt()
+        {
+            string lista = UjKatalogus();
+            MediaEntryForm f = Urlap(true);
+            M<TabControl>(f, "tbCtrlFelvitel").SelectTab("upKonyv");
+            M<ComboBox>(f, "cmbBxBookIro").Text = "Szabó Magda";
+            M<ComboBox>(f, "cmbBxBookCim").Text = "Az ajtó";
+            M<ComboBox>(f, "cmbBxBookNyelv").Text = "Magyar";
+            M<ComboBox>(f, "cmbBxBookOldalszam").Text = "0272";
+            M<CheckBox>(f, "chkBxElolvasva").Checked = true;
+            M<OtherDatas>(f, "EgyebAdatokAblak").TulajBeallitas("Kovács Éva");
+            Assert.Empty(Uzenetekkel(() => M<Button>(f, "btnRogzitKilep").PerformClick()));
+
+            DataTable dt = Sorok(lista, "SELECT * FROM konyv");
+            Assert.Equal(1, dt.Rows.Count);
+            Assert.Equal("0272", dt.Rows[0]["oldal"]);
+            Assert.Equal(lang.nyelvt[230], dt.Rows[0]["olvasva"]);
+
+            // edit with the book layout of the main window (olvasas.10.cs)
+            var a = new string[30];
+            for (int i = 0; i < a.Length; i++) a[i] = "";
+            a[0] = "Szabó Magda"; a[1] = "Az ajtó"; a[3] = "Magyar"; a[4] = "0272"; a[9] = "Kovács Éva"; a[17] = lang.nyelvt[230];
+            a[23] = dt.Rows[0]["tabla_sora"].ToString();
+            files.files.AktivLap = 8;
+            f = Urlap(false, "konyv", a);
+            Assert.True(M<CheckBox>(f, "chkBxElolvasva").Checked);
+            M<ComboBox>(f, "cmbBxBookCim").Text = "Az ajtó (2. kiadás)";
+            Assert.Empty(Uzenetekkel(() => M<Button>(f, "btnRogzitKilep").PerformClick()));
+            dt = Sorok(lista, "SELECT cim, iro, tulaj FROM konyv");
+            Assert.Equal(1, dt.Rows.Count);
+            Assert.Equal("Az ajtó (2. kiadás)", dt.Rows[0]["cim"]);
+            Assert.Equal("Kovács Éva", dt.Rows[0]["tulaj"]);
+        }
+
+        [Fact]
         public void MissingOwnerSavesNothingAndSaysWhy()
         {
             string lista = UjKatalogus();
