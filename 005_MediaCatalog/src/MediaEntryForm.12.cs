@@ -428,13 +428,7 @@ namespace MediaCatalog
 				btnSajatOszlopHozzaadasa_Click(sender, e);
 		}
 		#endregion
-	}
-}
 
-namespace MediaCatalog
-{
-	public partial class MediaEntryForm
-	{
 		#region Szerkesztés: az átadott adat a mezőkbe
 
 		/// <summary>

@@ -53,7 +53,7 @@ namespace Listazo.Tests
             var idozito = new Timer { Interval = 200 };
             idozito.Tick += (s, e) =>
             {
-                foreach (Form f in new List<Form>(Application.OpenForms.Cast()))
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     if (f.GetType().Name.Contains("MessageBox"))
                     {
                         szovegek.Add(f.Text);
@@ -235,14 +235,6 @@ namespace Listazo.Tests
             Assert.Equal("2015", dt.Rows[0]["Évjárat"]);
             Assert.Equal("Kovács Éva", dt.Rows[0]["tulaj"]);
             Assert.Equal("vörös", dt.Rows[1]["Szín"]);
-        }
-    }
-
-    static class FormListaBovites
-    {
-        public static IEnumerable<Form> Cast(this FormCollection formok)
-        {
-            foreach (Form f in formok) yield return f;
         }
     }
 }
