@@ -23,15 +23,25 @@ namespace MediaCatalog
 		}
 
 		/// <summary>
+		/// Az idő mező "hh:mm:ss" alakban, vagy null, ha üres. A mező promptja a '0', ezért a beírt
+		/// nullák helye üres, a szöveg végéről pedig lemaradnak: " 1:48:" → "01:48:00".
+		/// </summary>
+		private static string IdoSzoveg(MaskedTextBox Ido)
+		{
+			if (Ido.Text.Replace(":", "").Trim() == "")
+				return null;
+			return Ido.Text.PadRight(Ido.Mask.Length).Replace(' ', '0');
+		}
+
+		/// <summary>
 		/// Az idő mező: üresen, vagy 59-nél nagyobb perccel, másodperccel hibaszínű.
 		/// </summary>
 		private void IdoEllenorzese(object sender, System.EventArgs e)
 		{
 			MaskedTextBox Ido = (MaskedTextBox)sender;
-			string[] Reszek = Ido.Text.Split(':');
-			int Perc, Masodperc;
-			bool Jo = Reszek.Length == 3 && int.TryParse(Reszek[1].Trim(), out Perc) && int.TryParse(Reszek[2].Trim(), out Masodperc)
-				&& Perc < 60 && Masodperc < 60;
+			string Szoveg = IdoSzoveg(Ido);
+			string[] Reszek = (Szoveg ?? "").Split(':');
+			bool Jo = Reszek.Length == 3 && int.Parse(Reszek[1]) < 60 && int.Parse(Reszek[2]) < 60;
 			if (!Jo)
 				Ido.BackColor = Color.FromArgb(int.Parse(files.files.ErrorColor));
 			else if (files.files.TextBxBackColor != "")
@@ -39,21 +49,13 @@ namespace MediaCatalog
 		}
 
 		/// <summary>
-		/// Az idő mezőből tölti az IdoVagyHossz értékét ("1 :5 :7 " → "01:05:07"); az üres
-		/// mező szövege marad, hogy a mentés hiányzónak lássa.
+		/// Az idő mezőből tölti az IdoVagyHossz értékét; az üres mező szövege marad, hogy a
+		/// mentés hiányzónak lássa.
 		/// </summary>
 		private void mskdTxtBxAlbumSzamHossza_Leave(object sender, System.EventArgs e)
 		{
 			MaskedTextBox Ido = (MaskedTextBox)sender;
-			string[] Reszek = Ido.Text.Split(':');
-			if (Ido.Text.Replace(":", "").Trim() == "" || Reszek.Length != 3)
-			{
-				IdoVagyHossz = Ido.Text;
-				return;
-			}
-			for (int i = 0; i < Reszek.Length; i++)
-				Reszek[i] = Reszek[i].Trim().PadLeft(2, '0');
-			IdoVagyHossz = string.Join(":", Reszek);
+			IdoVagyHossz = IdoSzoveg(Ido) ?? Ido.Text;
 		}
 
 		/// <summary>
@@ -204,24 +206,21 @@ namespace MediaCatalog
 		#region Javaslatok és törlés
 
 		/// <summary>
-		/// Kiüríti a javaslatlistákat és a mezőket, amiket az "azonos" jelölők nem tartanak meg.
+		/// Kiüríti a javaslatlistákat (a fülváltás tölti újra őket); a nyelvi fájlból töltött
+		/// választólisták (nyelvek, feliratok, stílusok) maradnak.
 		/// </summary>
 		private void ComboBoxTorles(object sender, System.EventArgs e)
 		{
+			ComboBox[] NyelviListak = { cmbBxAlbumStilus, cmbBxValogatasStilus, cmbBxBakelitStilus,
+				cmbBxFilmHangLista, cmbBxFilmFeliratLista, cmbBxFilmStilusLista,
+				cmbBxXXXFilmHangLista, cmbBxXXXFilmFeliratLista, cmbBxXXXFilmStilusLista,
+				cmbBxSoriHangLista, cmbBxSoriFeliratLista, cmbBxSoriStilusLista,
+				cmbBxVHSNyelv, cmbBxVHSFelirat, cmbBxVHSStilus,
+				cmbBxBookNyelv, cmbBxBookStilus, cmbBxEBookNyelv, cmbBxEBookStilus };
 			foreach (TabPage Ful in tbCtrlFelvitel.TabPages)
 				foreach (Control Mezo in Ful.Controls)
-				{
-					ComboBox Lista = Mezo as ComboBox;
-					if (Lista != null && Lista.Enabled)
-					{
-						Lista.Items.Clear();
-						Lista.Text = "";
-					}
-					else if (Mezo is ListBox && Mezo != lstBxSajatOszlopnevek)
-						((ListBox)Mezo).Items.Clear();
-					else if (Mezo is MaskedTextBox)
-						Mezo.Text = "";
-				}
+					if (Mezo is ComboBox && Array.IndexOf(NyelviListak, Mezo) < 0)
+						((ComboBox)Mezo).Items.Clear();
 		}
 
 		/// <summary>
@@ -441,6 +440,58 @@ namespace MediaCatalog
 			string[] A = SzerkeszteshezAdatok;
 			switch (AlbumVagySzam)
 			{
+				case "Album":
+					cmbBxAlbumZenekarNeve.Text = A[0];
+					cmbBxAlbumCime.Text = A[1];
+					cmbBxCDAzonosito.Text = A[4];
+					chkBxAlbumLossless.Checked = A[6] == "Lossless";
+					EgyebAdatokAblak.TulajBeallitas(A[2]);
+					EgyebAdatokAblak.KolcsonBeallitas(A[3]);
+					EgyebAdatokAblak.TaroltHelyBeallitas(A[5]);
+					EgyebAdatokAblak.AgeLimitBeallitas(A[12]);
+					EgyebAdatokAblak.PublishedDateBeallitas(A[13]);
+					for (int i = 0; i < 4; i++)
+						EgyebAdatokAblak.KepBeallitas(i, A[8 + i]);
+					break;
+				case "szamok":
+					cmbBxAlbumZenekarNeve.Text = A[6];
+					cmbBxAlbumCime.Text = A[7];
+					cmbBxAlbumSzamCime.Text = A[1];
+					mskdTxtBxAlbumSzamHossza.Text = A[2];
+					cmbBxAlbumSzamMerete.Text = A[3];
+					cmbBxSzamTomoritese.Text = A[4];
+					cmbBxAlbumStilus.Text = A[5];
+					break;
+				case "valogatas":
+					cmbBxValogatasZenekarNeve.Text = A[0];
+					cmbBxValogatasAlbumCim.Text = A[1];
+					cmbBxValogatasSzamCime.Text = A[2];
+					mskdTxtBxValogatasIdo.Text = A[3];
+					cmbBxValogatasSzamMerete.Text = A[4];
+					cmbBxValogatasSzamTomoritese.Text = A[5];
+					cmbBxValogatasCDAzonosito.Text = A[6];
+					cmbBxValogatasStilus.Text = A[10];
+					chkBxValogatasLossless.Checked = A[12] == "Lossless";
+					EgyebAdatokAblak.TulajBeallitas(A[7]);
+					EgyebAdatokAblak.KolcsonBeallitas(A[8]);
+					EgyebAdatokAblak.TaroltHelyBeallitas(A[9]);
+					EgyebAdatokAblak.KepBeallitas(0, A[11]);
+					EgyebAdatokAblak.AgeLimitBeallitas(A[14]);
+					EgyebAdatokAblak.PublishedDateBeallitas(A[15]);
+					break;
+				case "egyeni":
+					// a felhasználó oszlopai után: tulaj, hely_azon, kolcson, tabla_sora; 26 = oszlopok száma a négy fixszel
+					int Oszlopok = int.Parse(A[26]) - 4;
+					cmbBxSajatTablanev.Text = A[25];
+					lstBxSajatOszlopnevek.Items.Clear();
+					for (int i = 0; i < Oszlopok; i++)
+						lstBxSajatOszlopnevek.Items.Add(Oszlopnevek[i]);
+					EgyebAdatokAblak.TulajBeallitas(A[Oszlopok]);
+					EgyebAdatokAblak.TaroltHelyBeallitas(A[Oszlopok + 1]);
+					EgyebAdatokAblak.KolcsonBeallitas(A[Oszlopok + 2]);
+					tabla_sora = int.Parse(A[Oszlopok + 3]);
+					EgyeniTablahozVanAdat = true;
+					break;
 				case "film":
 				case "XXXfilm":
 					bool Felnott = AlbumVagySzam == "XXXfilm";

@@ -149,6 +149,103 @@ namespace Listazo.Tests
             Assert.Equal("Kovács Éva", dt.Rows[0]["tulaj"]);
         }
 
+        /// <summary>Fills a tab's required fields, sets the owner and saves (Save and add new).</summary>
+        static void Rogzit(MediaEntryForm f, string ful, params object[] mezoErtek)
+        {
+            M<TabControl>(f, "tbCtrlFelvitel").SelectTab(ful);
+            for (int i = 0; i < mezoErtek.Length; i += 2)
+            {
+                object mezo = typeof(MediaEntryForm).GetField((string)mezoErtek[i], System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
+                if (mezo is ListBox)
+                    ((ListBox)mezo).Items.Add(mezoErtek[i + 1]);
+                else
+                    ((Control)mezo).Text = (string)mezoErtek[i + 1];
+            }
+            M<OtherDatas>(f, "EgyebAdatokAblak").TulajBeallitas("Kovács Éva");
+            Assert.Empty(Uzenetekkel(() => M<Button>(f, "btnRogzitUjAdat").PerformClick()));
+        }
+
+        [Fact]
+        public void AddAnItemInEachOtherCategory()
+        {
+            string lista = UjKatalogus();
+            MediaEntryForm f = Urlap(true);
+            Rogzit(f, "upZeneiAlbum", "cmbBxAlbumZenekarNeve", "Omega", "cmbBxAlbumCime", "Gyöngyhajú lány", "cmbBxAlbumSzamCime", "Gyöngyhajú lány", "mskdTxtBxAlbumSzamHossza", "00:04:25");
+            Rogzit(f, "upZeneiAlbum", "cmbBxAlbumZenekarNeve", "Omega", "cmbBxAlbumCime", "Gyöngyhajú lány", "cmbBxAlbumSzamCime", "Petróleumlámpa", "mskdTxtBxAlbumSzamHossza", "00:03:10");
+            Rogzit(f, "upZeneiVal", "cmbBxValogatasZenekarNeve", "Illés", "cmbBxValogatasAlbumCim", "Slágerek", "cmbBxValogatasSzamCime", "Little Richard", "mskdTxtBxValogatasIdo", "00:02:30");
+            Rogzit(f, "upXXXFilm", "cmbBxXXXCime", "Cím", "cmbBxXXXEredetiCime", "Title", "lstBxXXXFilmHang", "AC3/2 Angol", "adultDvdDurationBox", "01:20:00");
+            Rogzit(f, "upSori", "cmbBxSoriCime", "Linda", "cmbBxSoriReszCime", "A medve", "lstBxSoriHang", "AC3/2 Magyar", "mskdTxtBxSoriIdo", "00:50:00");
+            Rogzit(f, "upGames", "cmbBxGameNev", "Tetris");
+            Rogzit(f, "upProgs", "cmbBxPrgNev", "Notepad");
+            Rogzit(f, "upVHS", "cmbBxVHSCim", "Indul a bakterház", "cmbBxVHSEredetiCim", "Indul a bakterház", "cmbBxVHSNyelv", "Magyar", "cmbBxVHSKazettaSzama", "07", "mskdTxtBxVHSHossz", "01:25:00");
+            Rogzit(f, "upEKonyv", "cmbBxEBookIro", "Jókai Mór", "cmbBxEBookCim", "Az arany ember", "cmbBxEBookNyelv", "Magyar");
+            Rogzit(f, "upBakelit", "cmbBxBakelitEloado", "LGT", "cmbBxBakelitAlbum", "Ezek a fiatalok", "cmbBxBakelitSzamCime", "Ezek a fiatalok", "mskdTxtBxBakelitHossz", "00:03:30");
+            f.Close();
+
+            Assert.Equal(1, Sorok(lista, "SELECT * FROM zene_EloadoAlbum").Rows.Count);
+            DataTable szamok = Sorok(lista, "SELECT szam_cime, szam_hossza FROM zene_EloadoAlbum_szamok ORDER BY tabla_sora");
+            Assert.Equal(2, szamok.Rows.Count);
+            Assert.Equal(new DateTime(1899, 12, 30, 0, 3, 10), szamok.Rows[1]["szam_hossza"]);
+            foreach (string tabla in new[] { "zene_Valogatasok", "FelnottDVDfilmek", "dvd_sorozatok", "games", "progs", "VHS_filmek", "Ebooks", "bakelit" })
+            {
+                DataTable dt = Sorok(lista, "SELECT tulaj FROM " + tabla);
+                Assert.True(dt.Rows.Count == 1, tabla);
+                Assert.Equal("Kovács Éva", dt.Rows[0]["tulaj"]);
+            }
+            Assert.Equal("07", Sorok(lista, "SELECT VHS_kod FROM VHS_filmek").Rows[0][0]);
+        }
+
+        [Fact]
+        public void ListHelpersAndSameAsBeforeBoxes()
+        {
+            string lista = UjKatalogus();
+            MediaEntryForm f = Urlap(true);
+            M<TabControl>(f, "tbCtrlFelvitel").SelectTab("upFilm");
+            // the first item of a pick list is its placeholder and is never added
+            M<ComboBox>(f, "cmbBxFilmHangLista").SelectedIndex = 0;
+            M<Button>(f, "btnFilmHangHozzaad").PerformClick();
+            Assert.Empty(M<ListBox>(f, "lstBxFilmHang").Items);
+            M<ComboBox>(f, "cmbBxFilmHangLista").SelectedIndex = 1;
+            M<Button>(f, "btnFilmHangHozzaad").PerformClick();
+            M<ComboBox>(f, "cmbBxFilmFeliratLista").SelectedIndex = 1;
+            M<Button>(f, "btnFilmFeliratHozzaad").PerformClick();
+            M<ComboBox>(f, "cmbBxFilmStilusLista").SelectedIndex = 2;
+            M<Button>(f, "btnFilmStilusHozzaad").PerformClick();
+            // the shared remove button acts on the list clicked last
+            M<ListBox>(f, "lstBxFilmFelirat").SelectedIndex = 0;
+            typeof(MediaEntryForm).GetMethod("lstBxFilmFelirat_Click", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(f, new object[] { f, EventArgs.Empty });
+            Assert.Equal(lang.nyelvt[89], M<Button>(f, "btnListakbolTorol").Text);
+            M<Button>(f, "btnListakbolTorol").PerformClick();
+            Assert.Empty(M<ListBox>(f, "lstBxFilmFelirat").Items);
+            Assert.Single(M<ListBox>(f, "lstBxFilmHang").Items);
+            Assert.Single(M<ListBox>(f, "lstBxFilmStilus").Items);
+
+            // same artist and same album keep them for the next track of the album
+            M<TabControl>(f, "tbCtrlFelvitel").SelectTab("upZeneiAlbum");
+            Assert.False(M<CheckBox>(f, "chkBxAlbumCimAzonos").Enabled);
+            M<CheckBox>(f, "chkBxAlbumZenekarAzonos").Checked = true;
+            M<CheckBox>(f, "chkBxAlbumCimAzonos").Checked = true;
+            Rogzit(f, "upZeneiAlbum", "cmbBxAlbumZenekarNeve", "Omega", "cmbBxAlbumCime", "10000 lépés", "cmbBxAlbumSzamCime", "Tíz év az egy nap", "mskdTxtBxAlbumSzamHossza", "00:04:00");
+            Assert.Equal("Omega", M<ComboBox>(f, "cmbBxAlbumZenekarNeve").Text);
+            Assert.Equal("10000 lépés", M<ComboBox>(f, "cmbBxAlbumCime").Text);
+            Assert.Equal("", M<ComboBox>(f, "cmbBxAlbumSzamCime").Text);
+            Rogzit(f, "upZeneiAlbum", "cmbBxAlbumSzamCime", "Petróleumlámpa", "mskdTxtBxAlbumSzamHossza", "00:03:00");
+            M<CheckBox>(f, "chkBxAlbumZenekarAzonos").Checked = false;
+            Assert.False(M<CheckBox>(f, "chkBxAlbumCimAzonos").Checked);
+            // the compilation tab's twins behave the same way
+            M<CheckBox>(f, "chkBxValogatasZenekarAzonos").Checked = true;
+            Assert.True(M<CheckBox>(f, "chkBxValogatasAlbumCimAzonos").Enabled);
+            M<CheckBox>(f, "chkBxValogatasAlbumCimAzonos").Checked = true;
+            Assert.False(M<ComboBox>(f, "cmbBxValogatasAlbumCim").Enabled);
+            M<CheckBox>(f, "chkBxValogatasZenekarAzonos").Checked = false;
+            Assert.False(M<CheckBox>(f, "chkBxValogatasAlbumCimAzonos").Checked);
+            Assert.True(M<ComboBox>(f, "cmbBxValogatasAlbumCim").Enabled);
+            f.Close();
+
+            Assert.Equal(1, Sorok(lista, "SELECT * FROM zene_EloadoAlbum").Rows.Count);
+            Assert.Equal(2, Sorok(lista, "SELECT * FROM zene_EloadoAlbum_szamok").Rows.Count);
+        }
+
         [Fact]
         public void MissingOwnerSavesNothingAndSaysWhy()
         {
