@@ -332,6 +332,26 @@ namespace Listazo.Tests
             Assert.Equal("2015", dt.Rows[0]["Évjárat"]);
             Assert.Equal("Kovács Éva", dt.Rows[0]["tulaj"]);
             Assert.Equal("vörös", dt.Rows[1]["Szín"]);
+
+            // edit the second row as the main window hands it over (olvasas.10.cs EgyeniSzerkesztes)
+            var a = new string[30];
+            for (int i = 0; i < a.Length; i++) a[i] = "";
+            a[0] = "Kadarka"; a[2] = "vörös"; a[3] = "Kovács Éva"; a[6] = dt.Rows[1]["tabla_sora"].ToString(); a[25] = "Borok_listája"; a[26] = "7";
+            var nevek = new string[20];
+            Array.Copy(new[] { "Név", "Évjárat", "Szín", "tulaj", "hely_azon", "kolcson", "tabla_sora" }, nevek, 7);
+            files.files.UjAdatKlikk = false;
+            files.files.AktivLap = 11;
+            f = new MediaEntryForm("egyeni", a, nevek);
+            f.Show();
+            Assert.Equal(3, M<ListBox>(f, "lstBxSajatOszlopnevek").Items.Count);
+            Adat(f, 1, "2019");
+            M<Button>(f, "btnRogzitKilep").PerformClick();
+            dt = new DataTable();
+            new OleDbDataAdapter("SELECT * FROM [Borok_listája] ORDER BY tabla_sora", new OleDbConnection(files.files.DBadatok + lista)).Fill(dt);
+            Assert.Equal("2015", dt.Rows[0]["Évjárat"]);
+            Assert.Equal("2019", dt.Rows[1]["Évjárat"]);
+            Assert.Equal("Kadarka", dt.Rows[1]["Név"]);
+            Assert.Equal("Kovács Éva", dt.Rows[1]["tulaj"]);
         }
     }
 }
