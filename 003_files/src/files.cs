@@ -53,6 +53,11 @@ namespace files
         public static string aktualisKonyvtar = "";
 
         /// <summary>
+        /// a könyvtár és a fájlnév közötti elválasztó a fájlutakban
+        /// </summary>
+        public static string formatumSplitter = "\\";
+
+        /// <summary>
         /// itt lehet engedélyezni vagy tiltani hogy ne kérdezze meghogy szeretnéd a régi verziót konvertálni
         /// a nem konvertálás azt jelenti, hogy "nem" jó az adatbázis, és nem fog menni a program
         /// </summary>

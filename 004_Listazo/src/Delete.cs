@@ -4,9 +4,6 @@ using System.Windows.Forms;
 using System.Text.RegularExpressions;
 using files;
 using Nyelvv;
-using Convertt;
-using olvasas;
-using lang;
 
 namespace Listazo
 {

@@ -7,11 +7,6 @@ namespace Listazo
 {
     public partial class olvasas : Form
     {
-        /// <summary>
-        /// The one connection every search below hands to its data adapter. Fill opens it when it
-        /// is closed and closes it again afterwards, so it can stay closed between searches.
-        /// </summary>
-        public static OleDbConnection counts;
 
         /// <summary>
         /// Escapes the search term for the double-quoted string literals the queries build. Each "

@@ -2,32 +2,13 @@ using System;
 using System.Windows.Forms;
 using System.Data.OleDb;
 using files;
-using lang;
 
 namespace Listazo
 {
     public partial class olvasas : Form
     {
-        /// <summary>
-        /// Shared by every adapter in this file. Fill opens it if it is closed and closes it again
-        /// afterwards; an already open connection is left open.
-        /// </summary>
-        public static OleDbConnection counts;
 
-        /// <summary>
-        /// Key values of the last clicked row, always five entries after any click. Which columns
-        /// they hold depends on kivalasztottDGW, because each grid stores its own columns in its
-        /// own order.
-        /// </summary>
-        public static string[] kijeloltAdatok;
 
-        private static string SqlSzoveg(string ertek)
-        {
-            // Literals in these queries are closed by double quotes, so each quote inside the
-            // value is doubled: He said "hi" becomes He said ""hi"". Null gives an empty string.
-            // LIKE pattern characters in the value are passed on unchanged.
-            return ertek == null ? "" : ertek.Replace("\"", "\"\"");
-        }
 
         private static string SqlAzonosito(string nev)
         {
@@ -48,33 +29,33 @@ namespace Listazo
             // Requires an item selected in the combo. Items are matched by their caption in the
             // current language, so they must come from the same nyelvt table; if nothing matches,
             // oszlop stays "".
-            if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.olvaso])
+            if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.olvaso])
                 oszlop = "iro";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.konyv_cime])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.konyv_cime])
                 oszlop = "cim";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.eredeti_cim])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.eredeti_cim])
                 oszlop = "eredeti_cim";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.nyelv])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.nyelv])
                 oszlop = "nyelv";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.oldalszam])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.oldalszam])
                 oszlop = "oldal";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.kiadas])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.kiadas])
                 oszlop = "kiadas_eve";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.sorozat_resze]) 
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.sorozat_resze]) 
                 oszlop = "sorozat_resze";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.olvasva]) 
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.olvasva]) 
                 oszlop = "olvasva";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.Stilus]) 
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.Stilus]) 
                 oszlop = "stilus";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.tulaj]) 
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.tulaj]) 
                 oszlop = "tulaj";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.kolcsonbe])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.kolcsonbe])
                 oszlop = "kolcson";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.hely_azon])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.hely_azon])
                 oszlop = "hely_azon";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.minden_oszlop])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.minden_oszlop])
                 oszlop = "MindenOszlop";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.minden_kategoria])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.minden_kategoria])
                 oszlop = "MindenKategoria";
 
             // An empty search box lists the whole table whatever column is chosen. This test comes
@@ -119,33 +100,33 @@ namespace Listazo
             OleDbDataAdapter da = null;
             string keresett = SqlSzoveg(txtBxKeresoMezo.Text);
 
-            if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.olvaso])
+            if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.olvaso])
                 oszlop = "iro";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.konyv_cime])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.konyv_cime])
                 oszlop = "cim";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.eredeti_cim])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.eredeti_cim])
                 oszlop = "eredeti_cim";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.nyelv])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.nyelv])
                 oszlop = "nyelv";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.oldalszam])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.oldalszam])
                 oszlop = "oldal";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.kiadas])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.kiadas])
                 oszlop = "kiadas_eve";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.sorozat_resze]) 
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.sorozat_resze]) 
                 oszlop = "sorozat_resze";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.olvasva]) 
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.olvasva]) 
                 oszlop = "olvasva";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.Stilus]) 
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.Stilus]) 
                 oszlop = "stilus";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.tulaj]) 
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.tulaj]) 
                 oszlop = "tulaj";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.kolcsonbe])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.kolcsonbe])
                 oszlop = "kolcson";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.hely_azon])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.hely_azon])
                 oszlop = "hely_azon";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.minden_oszlop])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.minden_oszlop])
                 oszlop = "MindenOszlop";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString()==lang.lang.nyelvt[(int)lang.felirat.minden_kategoria])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString()==lang.nyelvt[(int)lang.felirat.minden_kategoria])
                 oszlop = "MindenKategoria";
 
             // Same column mapping and query shapes as the book search, run against Ebooks.
@@ -184,31 +165,31 @@ namespace Listazo
             string keresett = SqlSzoveg(txtBxKeresoMezo.Text);
 
             // The vinyl table has its own columns, so its caption map differs from the book maps.
-            if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.eloado])
+            if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.eloado])
                 oszlop = "eloado";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.albumCime])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.albumCime])
                 oszlop = "album";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.dalCime])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.dalCime])
                 oszlop = "szam_cime";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.dalHossza])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.dalHossza])
                 oszlop = "szam_hossza";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.fordulatok_szama])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.fordulatok_szama])
                 oszlop = "fordulat";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.Stilus])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.Stilus])
                 oszlop = "stilus";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.tulaj])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.tulaj])
                 oszlop = "tulaj";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.Parental_Guidelines])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.Parental_Guidelines])
                 oszlop = "PG";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.Letrehozasi_datum])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.Letrehozasi_datum])
                 oszlop = "CreatedDate";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.kolcsonbe])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.kolcsonbe])
                 oszlop = "kolcson";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.hely_azon])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.hely_azon])
                 oszlop = "hely_azon";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.minden_oszlop])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.minden_oszlop])
                 oszlop = "MindenOszlop";
-            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.minden_kategoria])
+            else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.minden_kategoria])
                 oszlop = "MindenKategoria";
 
             if (txtBxKeresoMezo.Text == "")
@@ -253,11 +234,11 @@ namespace Listazo
             if (cmbBxEgyeniTablaKivalasztasa.Text != "")
             {
                 // These three captions map to fixed columns that every custom table has.
-                if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.tulaj])
+                if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.tulaj])
                     oszlop = "tulaj";
-                else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.kolcsonbe])
+                else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.kolcsonbe])
                     oszlop = "kolcson";
-                else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.lang.nyelvt[(int)lang.felirat.hely_azon])
+                else if (cmbBxKeresesOszlopban.SelectedItem.ToString() == lang.nyelvt[(int)lang.felirat.hely_azon])
                     oszlop = "hely_azon";
                 else
                 {

@@ -7,7 +7,6 @@ using System.Drawing;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
-using up;
 using Abo;
 using files;
 
@@ -100,11 +99,6 @@ namespace Listazo
         private DataGridView dgvEKonyv;
         private ImageList IconImg;
 
-        /// <summary>
-        /// One static connection shared by the form. It is opened here and closed and reopened in
-        /// NyilvantartasFajlVerzioEllenorzes.
-        /// </summary>
-        public static OleDbConnection counts;
         private string utvonal = "";
         private string Feltetelek = "";
         private int osszesFolyamat = 0;
@@ -436,7 +430,7 @@ namespace Listazo
             files.files.ConvVerzio = Conv.Conv.Verzio();
             files.files.LangVerzio = lang.Verzio();
             files.files.ListazoVerzio = Assembly.GetExecutingAssembly().GetName().Version.Revision.ToString();
-            files.files.UpVerzio = up.up.Verzio();
+            files.files.UpVerzio = MediaCatalog.MediaEntryForm.Verzio();
   
             // This instance is only used to read the library version and is closed right after.
             MediaInfo mediainfo = new MediaInfo();

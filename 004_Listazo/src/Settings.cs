@@ -270,7 +270,7 @@ namespace Listazo
 
             for (int i = 0; i < doc.Length; i++)
             {
-                LangFile TempLangFile = new LangFile(doc[i]);
+                files.IniFile TempLangFile = new files.IniFile(doc[i]);
                 try
                 {
                     string name = Path.GetFileNameWithoutExtension(doc[i]);
@@ -283,9 +283,9 @@ namespace Listazo
                     // check below.
                     try
                     {
-                        ThemeName = LangFile.LangReadValue("Header", "ThemeName");
-                        ThemeOwner = LangFile.LangReadValue("Header", "Creator");
-                        ThemeEmail = LangFile.LangReadValue("Header", "Email");
+                        ThemeName = files.IniFile.IniReadValue("Header", "ThemeName");
+                        ThemeOwner = files.IniFile.IniReadValue("Header", "Creator");
+                        ThemeEmail = files.IniFile.IniReadValue("Header", "Email");
                         
                         if (ThemeEmail != "")
                         {
@@ -692,7 +692,7 @@ namespace Listazo
             }
             // Saves the application settings object only; SaveSettings below writes the values in
             // files.files.
-            Listazo.Properties.Settings.Default.Save();
+            Abo.Properties.Settings.Default.Save();
             // Copying needs a target folder. If copy is chosen with an empty path, only the
             // message is shown, KepUtvonalTarolasa keeps its earlier value and the dialog still
             // closes.

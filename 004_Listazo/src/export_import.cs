@@ -527,7 +527,7 @@ namespace Listazo
                                 // settings are imported.
                                 files.files.UtoljaraMegnyitott = txtBxImpFajlHelye.Text;
                                 files.files.SaveSettings("");
-                                Listazo.Properties.Settings.Default.Save();
+                                Abo.Properties.Settings.Default.Save();
                                 olvasas.counts = new System.Data.OleDb.OleDbConnection(files.files.DBadatok + files.files.UtoljaraMegnyitott);
                                 files.files.ImportFile = true;
                             }

@@ -78,7 +78,7 @@ namespace Listazo
                 }
 
                 // ViewDatas is set only by the double-click handler. When it is set, the record
-                // opens in the read-only ViewData form. Otherwise it opens in the up.up editor.
+                // opens in the read-only ViewData form. Otherwise it opens in the MediaEntryForm editor.
                 if (ViewDatas)
                 {
                     ViewData up = new ViewData(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
@@ -97,7 +97,7 @@ namespace Listazo
                 }
                 else
                 {
-                    up.up up = new up.up(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
+                    MediaCatalog.MediaEntryForm up = new MediaCatalog.MediaEntryForm(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
 
                     counts.Close();
                     up.ShowDialog();
@@ -183,7 +183,7 @@ namespace Listazo
                 }
                 else
                 {
-                    up.up up = new up.up(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
+                    MediaCatalog.MediaEntryForm up = new MediaCatalog.MediaEntryForm(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
 
                     counts.Close();
                     up.ShowDialog();
@@ -284,7 +284,7 @@ namespace Listazo
                 }
                 else
                 {
-                    up.up up = new up.up(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
+                    MediaCatalog.MediaEntryForm up = new MediaCatalog.MediaEntryForm(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
 
                     counts.Close();
                     up.ShowDialog();
@@ -370,7 +370,7 @@ namespace Listazo
                 }
                 else
                 {
-                    up.up up = new up.up(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
+                    MediaCatalog.MediaEntryForm up = new MediaCatalog.MediaEntryForm(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
 
                     counts.Close();
                     up.ShowDialog();
@@ -454,7 +454,7 @@ namespace Listazo
                 }
                 else
                 {
-                    up.up up = new up.up(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
+                    MediaCatalog.MediaEntryForm up = new MediaCatalog.MediaEntryForm(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
 
                     counts.Close();
                     up.ShowDialog();
@@ -538,7 +538,7 @@ namespace Listazo
                 }
                 else
                 {
-                    up.up up = new up.up(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
+                    MediaCatalog.MediaEntryForm up = new MediaCatalog.MediaEntryForm(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
 
                     counts.Close();
                     up.ShowDialog();
@@ -645,7 +645,7 @@ namespace Listazo
                 // Unlike the fixed tables, this one closes the connection before building the
                 // dialog and always opens the edit dialog, even after a double-click.
                 counts.Close();
-                up.up up = new up.up(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
+                MediaCatalog.MediaEntryForm up = new MediaCatalog.MediaEntryForm(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
                 up.ShowDialog();
                 counts.Open();
 

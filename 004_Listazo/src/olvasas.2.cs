@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using files;
 using Conv;
-using up;
 
 
 
@@ -421,7 +420,7 @@ namespace Listazo {
             files.files.UjAdatKlikk = true;
             // Twenty-seven empty strings mean a new record with no prefilled fields.
             SzerkeszteshezTombAtadas = new String[] { "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "", "" };
-            up.up ujAdat = new up.up(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
+            MediaCatalog.MediaEntryForm ujAdat = new MediaCatalog.MediaEntryForm(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
             // counts stays closed for as long as the dialog is shown and is reopened before the
             // tab is refreshed.
             counts.Close();

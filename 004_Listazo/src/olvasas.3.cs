@@ -8,11 +8,6 @@ namespace Listazo
 {
     public partial class olvasas : Form
     {
-        /// <summary>
-        /// Every adapter in this file shares this connection, so it must be set before any load.
-        /// DataAdapter.Fill opens it if it is closed and closes it again afterwards.
-        /// </summary>
-        public static OleDbConnection counts = null;
 
 #region zeneAlbumok
 

@@ -3,9 +3,6 @@ using System.Collections.Generic;
 using System.Data.OleDb;
 using System.Windows.Forms;
 
-using lang = Lista.Lang;
-using Conv = Lista.datacon;
-using files = Lista.files;
 
 namespace Listazo
 {
@@ -13,12 +10,10 @@ namespace Listazo
 	{
 		#region Egyedi válltozók listája
 		//Szerkesztésnél a paraméterek átadása
-		public static string[] kijeloltAdatok;
 		#endregion
 
 		#region Adatbázishoz csatlakozás
 		// Adatbázishoz csatlakozás
-		public static OleDbConnection counts;
 		#endregion
 
 		#region Adatok listázása

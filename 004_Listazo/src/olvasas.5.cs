@@ -3,10 +3,7 @@ using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using Excel = Microsoft.Office.Interop.Excel;
 using System.Data.OleDb;
-using System.Windows.Forms.Integration;
-using CS_WikiaFS;
 
 namespace Listazo
 {
@@ -295,7 +292,7 @@ namespace Listazo
 
                 sqlQ = string.Format("SELECT eloado, album, szam_cime, szam_hossza, meret, bitrata, stilus, diszk_kod, tulaj, PG, CreatedDate, kolcson, lossless, hely_azon FROM zene_EloadoAlbum, zene_EloadoAlbum_szamok where zene_EloadoAlbum.zene_EloadoAlbum_szamok_primaryKey = zene_EloadoAlbum_szamok.zene_EloadoAlbum_primaryKey and (zene_EloadoAlbum.eloado like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.album like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.szam_cime like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.szam_hossza like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.meret like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.bitrata like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.stilus like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.diszk_kod like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.lossless like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.tulaj like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.PG like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.CreatedDate like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.kolcson like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.hely_azon like \"%" + txtBxKeresoMezo.Text + "%\") ORDER BY eloado, album, szam_cime");
 
-                oda = new OleDbDataAdapter(sqlQ, this.counts);
+                oda = new OleDbDataAdapter(sqlQ, counts);
                 if (oda != null)
                 {
                     oda.Fill(tablebiztonsagi);
@@ -350,7 +347,7 @@ namespace Listazo
 
                 sqlQ = string.Format(zene_lekerdezes, "");
 
-                oda = new OleDbDataAdapter(sqlQ, this.counts);
+                oda = new OleDbDataAdapter(sqlQ, counts);
                 if (oda != null)
                 {
                     oda.Fill(tablebiztonsagi);
@@ -398,7 +395,7 @@ namespace Listazo
 
                     sqlQ = string.Format("SELECT szam_cime, szam_hossza, meret, bitrata, stilus FROM zene_EloadoAlbum_szamok WHERE " + oszlop + " like \"%" + txtBxKeresoMezo.Text + "%\" ORDER BY szam_cime");
 
-                    oda = new OleDbDataAdapter(sqlQ, this.counts);
+                    oda = new OleDbDataAdapter(sqlQ, counts);
                     if (oda != null)
                     {
                         oda.Fill(tablebiztonsagi);
@@ -428,7 +425,7 @@ namespace Listazo
 
                     sqlQ2 = ("SELECT distinct zene_EloadoAlbum.eloado, zene_EloadoAlbum.album, zene_EloadoAlbum.lossless, zene_EloadoAlbum.diszk_kod, zene_EloadoAlbum.hely_azon, zene_EloadoAlbum.tulaj, zene_EloadoAlbum.kolcson FROM zene_EloadoAlbum, (SELECT zene_EloadoAlbum_primaryKey FROM zene_EloadoAlbum_szamok WHERE " + oszlop + " like \"%" + txtBxKeresoMezo.Text + "%\") kulcs where zene_EloadoAlbum.zene_EloadoAlbum_szamok_primaryKey = kulcs.zene_EloadoAlbum_primaryKey ORDER BY eloado, album");
 
-                    oda2 = new OleDbDataAdapter(sqlQ2, this.counts);
+                    oda2 = new OleDbDataAdapter(sqlQ2, counts);
                     if (oda2 != null)
                     {
                         oda2.Fill(tablebiztonsagi2);
@@ -530,7 +527,7 @@ namespace Listazo
                 sqlQ = string.Format("SELECT eloado, album, szam_cime, szam_hossza, meret, bitrata, stilus, diszk_kod, tulaj, PG, CreatedDate, kolcson, lossless, hely_azon FROM zene_Valogatasok Where " + oszlop + " like \"%" + txtBxKeresoMezo.Text + "%\" ORDER BY eloado, album, szam_cime", "");
             }
 
-            oda = new OleDbDataAdapter(sqlQ, this.counts);
+            oda = new OleDbDataAdapter(sqlQ, counts);
             if (oda != null)
             {
                 oda.Fill(tablebiztonsagi);

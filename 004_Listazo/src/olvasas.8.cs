@@ -5,12 +5,8 @@ using System.Windows.Forms;
 using System.Data.OleDb;
 using System.IO;
 using files;
-using lang;
-using Up;
 using System.Data;
-using Up;
 using System.Data.OleDb;
-using lang;
 using files;
 using Listazo;
 
@@ -21,16 +17,6 @@ namespace Listazo
         #region Zeneszámok
         #region zenélésre,adatlapra,linkhez menésre vonatkozó utasítások
         /// <summary>
-        /// A shared connection used by every command in this file. It must be open before any
-        /// delete runs, because ExecuteReader and ExecuteNonQuery need an open connection.
-        /// </summary>
-        public static OleDbConnection counts;
-        /// <summary>
-        /// Five cell values of the selected row, in the order each grid's CellClick reads them.
-        /// Empty strings stand for "no value" and are left out of the condition.
-        /// </summary>
-        public static string[] kijeloltAdatok;
-        /// <summary>
         /// Set to true when the user confirms a delete in the dialog. Each delete method resets it
         /// to false after deleting.
         /// </summary>
@@ -39,14 +25,6 @@ namespace Listazo
         #endregion Zeneszámok
 
         #region sor kijelölése
-        /// <summary>
-        /// Doubles every double quote, so the value can sit inside a double-quoted literal in the
-        /// conditions built below. For example, 12" Mix becomes 12"" Mix, giving cim = "12"" Mix".
-        /// </summary>
-        private static string SqlSzoveg(string ertek)
-        {
-            return ertek.Replace("\"", "\"\"");
-        }
 
         /// <summary>
         /// Records which grid was clicked and builds Feltetelek, the WHERE condition the delete
@@ -368,7 +346,7 @@ namespace Listazo
                     // Columns whose header equals one of these three language strings are not
                     // added as a plain term. EgyeniSzerkesztesTulajHelyKolcson handles them, using
                     // the column index.
-                    if(EgyeniOszlopAdatok[0]==lang.lang.nyelvt[172] || EgyeniOszlopAdatok[0] == lang.lang.nyelvt[122] || EgyeniOszlopAdatok[0] == lang.lang.nyelvt[136])
+                    if(EgyeniOszlopAdatok[0]==lang.nyelvt[172] || EgyeniOszlopAdatok[0] == lang.nyelvt[122] || EgyeniOszlopAdatok[0] == lang.nyelvt[136])
                     {
                         EgyeniSzerkesztesTulajHelyKolcson(0);
                     }
@@ -381,7 +359,7 @@ namespace Listazo
                 }
                 if (kijeloltAdatok[1] != "")
                 {
-                    if (EgyeniOszlopAdatok[1] == lang.lang.nyelvt[172] || EgyeniOszlopAdatok[1] == lang.lang.nyelvt[122] || EgyeniOszlopAdatok[1] == lang.lang.nyelvt[136])
+                    if (EgyeniOszlopAdatok[1] == lang.nyelvt[172] || EgyeniOszlopAdatok[1] == lang.nyelvt[122] || EgyeniOszlopAdatok[1] == lang.nyelvt[136])
                     {
                         EgyeniSzerkesztesTulajHelyKolcson(1);
                     }
@@ -393,7 +371,7 @@ namespace Listazo
                 }
                 if (kijeloltAdatok[2] != "")
                 {
-                    if (EgyeniOszlopAdatok[2] == lang.lang.nyelvt[172] || EgyeniOszlopAdatok[2] == lang.lang.nyelvt[122] || EgyeniOszlopAdatok[2] == lang.lang.nyelvt[136])
+                    if (EgyeniOszlopAdatok[2] == lang.nyelvt[172] || EgyeniOszlopAdatok[2] == lang.nyelvt[122] || EgyeniOszlopAdatok[2] == lang.nyelvt[136])
                     {
                         EgyeniSzerkesztesTulajHelyKolcson(2);
                     }
@@ -405,7 +383,7 @@ namespace Listazo
                 }
                 if (kijeloltAdatok[3] != "")
                 {
-                    if (EgyeniOszlopAdatok[3] == lang.lang.nyelvt[172] || EgyeniOszlopAdatok[3] == lang.lang.nyelvt[122] || EgyeniOszlopAdatok[3] == lang.lang.nyelvt[136])
+                    if (EgyeniOszlopAdatok[3] == lang.nyelvt[172] || EgyeniOszlopAdatok[3] == lang.nyelvt[122] || EgyeniOszlopAdatok[3] == lang.nyelvt[136])
                     {
                         EgyeniSzerkesztesTulajHelyKolcson(3);
                     }
@@ -417,7 +395,7 @@ namespace Listazo
                 }
                 if (kijeloltAdatok[4] != "")
                 {
-                    if (EgyeniOszlopAdatok[4] == lang.lang.nyelvt[172] || EgyeniOszlopAdatok[4] == lang.lang.nyelvt[122] || EgyeniOszlopAdatok[4] == lang.lang.nyelvt[136])
+                    if (EgyeniOszlopAdatok[4] == lang.nyelvt[172] || EgyeniOszlopAdatok[4] == lang.nyelvt[122] || EgyeniOszlopAdatok[4] == lang.nyelvt[136])
                     {
                         EgyeniSzerkesztesTulajHelyKolcson(4);
                     }
@@ -501,7 +479,7 @@ namespace Listazo
             {
                 // Nothing is selected: this branch is reached after a header click, after a
                 // completed delete, or before any click.
-                System.Windows.Forms.MessageBox.Show(lang.lang.nyelvt[156], lang.lang.nyelvt[141] + "!");
+                System.Windows.Forms.MessageBox.Show(lang.nyelvt[156], lang.nyelvt[141] + "!");
             }
         }
         /// <summary>
@@ -580,7 +558,7 @@ namespace Listazo
         private void AlbumTorles()
         {
             string val = "";
-            Delete delete_dialog = new Delete(lang.lang.nyelvt[115], lang.lang.nyelvt[114], lang.lang.nyelvt[72], lang.lang.nyelvt[122], lang.lang.nyelvt[172]);
+            Delete delete_dialog = new Delete(lang.nyelvt[115], lang.nyelvt[114], lang.nyelvt[72], lang.nyelvt[122], lang.nyelvt[172]);
             delete_dialog.ShowDialog();
             // torolheto is read after the modal dialog closes. Each method sets it back to false
             // after deleting, so the next dialog starts from false and deletes only if confirmed.
@@ -624,7 +602,7 @@ namespace Listazo
         /// </summary>
         private void SzamTorles()
         {
-            Delete delete_dialog = new Delete(lang.lang.nyelvt[67], lang.lang.nyelvt[68], lang.lang.nyelvt[69], lang.lang.nyelvt[70], lang.lang.nyelvt[81]);
+            Delete delete_dialog = new Delete(lang.nyelvt[67], lang.nyelvt[68], lang.nyelvt[69], lang.nyelvt[70], lang.nyelvt[81]);
             delete_dialog.ShowDialog();
             if (torolheto)
             {
@@ -639,7 +617,7 @@ namespace Listazo
         }
         private void ValogatasTorles()
         {
-            Delete delete_dialog = new Delete(lang.lang.nyelvt[115], lang.lang.nyelvt[114], lang.lang.nyelvt[67], lang.lang.nyelvt[69], lang.lang.nyelvt[72]);
+            Delete delete_dialog = new Delete(lang.nyelvt[115], lang.nyelvt[114], lang.nyelvt[67], lang.nyelvt[69], lang.nyelvt[72]);
             delete_dialog.ShowDialog();
             if (torolheto)
             {
@@ -674,7 +652,7 @@ namespace Listazo
             else if (rdBtnUHD.Checked)
                 tabla = "UHD_filmek";
 
-            Delete delete_dialog = new Delete(lang.lang.nyelvt[77], lang.lang.nyelvt[78], lang.lang.nyelvt[79], lang.lang.nyelvt[80], lang.lang.nyelvt[122]);
+            Delete delete_dialog = new Delete(lang.nyelvt[77], lang.nyelvt[78], lang.nyelvt[79], lang.nyelvt[80], lang.nyelvt[122]);
             delete_dialog.ShowDialog();
             if (torolheto)
             {
@@ -706,7 +684,7 @@ namespace Listazo
             else if (rdBtnXXXUHD.Checked)
                 tabla = "Felnott_UHD_filmek";
 
-            Delete delete_dialog = new Delete(lang.lang.nyelvt[77], lang.lang.nyelvt[78], lang.lang.nyelvt[79], lang.lang.nyelvt[80], lang.lang.nyelvt[122]);
+            Delete delete_dialog = new Delete(lang.nyelvt[77], lang.nyelvt[78], lang.nyelvt[79], lang.nyelvt[80], lang.nyelvt[122]);
             delete_dialog.ShowDialog();
             if (torolheto)
             {
@@ -738,7 +716,7 @@ namespace Listazo
             else if (rdBtnUHDSori.Checked)
                 tabla = "UHD_sorozatok";
 
-            Delete delete_dialog = new Delete(lang.lang.nyelvt[98], lang.lang.nyelvt[100], lang.lang.nyelvt[79], lang.lang.nyelvt[72], lang.lang.nyelvt[122]);
+            Delete delete_dialog = new Delete(lang.nyelvt[98], lang.nyelvt[100], lang.nyelvt[79], lang.nyelvt[72], lang.nyelvt[122]);
             delete_dialog.ShowDialog();
             if (torolheto)
             {
@@ -757,7 +735,7 @@ namespace Listazo
         }
         private void JatekTorles()
         {
-            Delete delete_dialog = new Delete(lang.lang.nyelvt[106], lang.lang.nyelvt[69], lang.lang.nyelvt[72], lang.lang.nyelvt[172], lang.lang.nyelvt[122]);
+            Delete delete_dialog = new Delete(lang.nyelvt[106], lang.nyelvt[69], lang.nyelvt[72], lang.nyelvt[172], lang.nyelvt[122]);
             delete_dialog.ShowDialog();
             if (torolheto)
             {
@@ -777,7 +755,7 @@ namespace Listazo
         }
         private void ProgramTorles()
         {
-            Delete delete_dialog = new Delete(lang.lang.nyelvt[106], lang.lang.nyelvt[69], lang.lang.nyelvt[72], lang.lang.nyelvt[172], lang.lang.nyelvt[122]);
+            Delete delete_dialog = new Delete(lang.nyelvt[106], lang.nyelvt[69], lang.nyelvt[72], lang.nyelvt[172], lang.nyelvt[122]);
             delete_dialog.ShowDialog();
             if (torolheto)
             {
@@ -797,7 +775,7 @@ namespace Listazo
         }
         private void VHSTorles()
         {
-            Delete delete_dialog = new Delete(lang.lang.nyelvt[119], lang.lang.nyelvt[79], lang.lang.nyelvt[118], lang.lang.nyelvt[172], lang.lang.nyelvt[122]);
+            Delete delete_dialog = new Delete(lang.nyelvt[119], lang.nyelvt[79], lang.nyelvt[118], lang.nyelvt[172], lang.nyelvt[122]);
             delete_dialog.ShowDialog();
             if (torolheto)
             {
@@ -816,7 +794,7 @@ namespace Listazo
         }
         private void KonyvTorles()
         {
-            Delete delete_dialog = new Delete(lang.lang.nyelvt[133], lang.lang.nyelvt[119], lang.lang.nyelvt[79], lang.lang.nyelvt[131], lang.lang.nyelvt[122]);
+            Delete delete_dialog = new Delete(lang.nyelvt[133], lang.nyelvt[119], lang.nyelvt[79], lang.nyelvt[131], lang.nyelvt[122]);
             delete_dialog.ShowDialog();
             if (torolheto)
             {
@@ -838,7 +816,7 @@ namespace Listazo
 
         private void EKonyvTorles()
         {
-            Delete delete_dialog = new Delete(lang.lang.nyelvt[133], lang.lang.nyelvt[119], lang.lang.nyelvt[79], lang.lang.nyelvt[131], lang.lang.nyelvt[122]);
+            Delete delete_dialog = new Delete(lang.nyelvt[133], lang.nyelvt[119], lang.nyelvt[79], lang.nyelvt[131], lang.nyelvt[122]);
             delete_dialog.ShowDialog();
             if (torolheto)
             {
@@ -858,7 +836,7 @@ namespace Listazo
 
         private void BakelitTorles()
         {
-            Delete delete_dialog = new Delete(lang.lang.nyelvt[115], lang.lang.nyelvt[114], lang.lang.nyelvt[67], lang.lang.nyelvt[68], lang.lang.nyelvt[122]);
+            Delete delete_dialog = new Delete(lang.nyelvt[115], lang.nyelvt[114], lang.nyelvt[67], lang.nyelvt[68], lang.nyelvt[122]);
             delete_dialog.ShowDialog();
             if (torolheto)
             {

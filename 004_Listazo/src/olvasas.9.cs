@@ -9,8 +9,6 @@ namespace Listazo
     public partial class olvasas : System.Windows.Forms.Form
     {
         // DB
-        public static OleDbConnection counts;
-        public static string[] kijeloltAdatok;
 
         private void btnAdatSzerkesztes_Click(object sender, EventArgs e)
         {
@@ -179,7 +177,7 @@ namespace Listazo
                 }
                 else
                 {
-                    up.up bemenet = new up.up(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
+                    MediaCatalog.MediaEntryForm bemenet = new MediaCatalog.MediaEntryForm(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
                     counts.Close();
                     bemenet.ShowDialog();
                     counts.Open();
@@ -261,7 +259,7 @@ namespace Listazo
                 }
                 else
                 {
-                    up.up bemenet = new up.up(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
+                    MediaCatalog.MediaEntryForm bemenet = new MediaCatalog.MediaEntryForm(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
                     counts.Close();
                     bemenet.ShowDialog();
                     counts.Open();
@@ -352,7 +350,7 @@ namespace Listazo
                 }
                 else
                 {
-                    up.up bemenet = new up.up(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
+                    MediaCatalog.MediaEntryForm bemenet = new MediaCatalog.MediaEntryForm(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
                     counts.Close();
                     bemenet.ShowDialog();
                     counts.Open();
@@ -468,7 +466,7 @@ namespace Listazo
                 }
                 else
                 {
-                    up.up bemenet = new up.up(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
+                    MediaCatalog.MediaEntryForm bemenet = new MediaCatalog.MediaEntryForm(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
                     counts.Close();
                     bemenet.ShowDialog();
                     counts.Open();
@@ -582,7 +580,7 @@ namespace Listazo
                 }
                 else
                 {
-                    up.up bemenet = new up.up(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
+                    MediaCatalog.MediaEntryForm bemenet = new MediaCatalog.MediaEntryForm(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
                     counts.Close();
                     bemenet.ShowDialog();
                     counts.Open();
@@ -699,7 +697,7 @@ namespace Listazo
                 }
                 else
                 {
-                    up.up bemenet = new up.up(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
+                    MediaCatalog.MediaEntryForm bemenet = new MediaCatalog.MediaEntryForm(kivalasztottDGW, SzerkeszteshezTombAtadas, Oszlopnevek);
                     counts.Close();
                     bemenet.ShowDialog();
                     counts.Open();

@@ -16,8 +16,8 @@ namespace Listazo
             // This must run before the first window is created.
             Application.SetCompatibleTextRenderingDefault(false);
 
-            // The dialog is the main window, so closing it ends the application.
-            Application.Run(new About());
+            // The main window (olvasas): closing it ends the application.
+            Application.Run(new olvasas());
         }
     }
 }
