@@ -297,8 +297,9 @@ namespace Listazo
             }
             catch
             {
-                // Reached when the query fails, for instance when the table is missing. The new
-                // table is empty, so the version read above keeps whatever value it had.
+                // Reached when the query fails, for instance when the table is missing: such a
+                // file is version 0, whatever file was open before.
+                files.files.HMDLFajlVerzio = 0;
                 command = new OleDbCommand("CREATE TABLE verzio (verzio string(20), azonosito string(3))");
                 command.Connection = counts;
                 command.ExecuteNonQuery();

@@ -448,6 +448,7 @@ namespace Listazo {
                         // the title.
                         files.files.UtoljaraMegnyitott = saveDlg.FileName;
                         files.files.SaveSettings(utvonal);
+                        counts = new OleDbConnection(files.files.DBadatok + files.files.UtoljaraMegnyitott);
                         counts.Open();
                         this.Text = lang.nyelvt[1] + " " + files.files.UtoljaraMegnyitott;
                         tbCtrlOlvasas.SelectedIndex = 0;
@@ -551,7 +552,6 @@ namespace Listazo {
                     // The connection string is the stored provider prefix followed directly by the
                     // list file path.
                     counts = new OleDbConnection(files.files.DBadatok + files.files.UtoljaraMegnyitott);
-                    tabControl1_SelectedIndexChanged(this, null);
                 }
             } catch (Exception w) {
                 MessageBox.Show(w.ToString());
@@ -562,7 +562,12 @@ namespace Listazo {
             } catch { }
             NyilvantartasFajlVerzioEllenorzes(); //Nem létező, vagy elérhetőség hibákat tehet.
             this.Text = lang.nyelvt[1] + " " + files.files.UtoljaraMegnyitott;
-            tbCtrlOlvasas.SelectedIndex = 0;
+            // The list is loaded only after the version check, so an old file is read with its
+            // new columns; selecting the tab that is already selected raises no event.
+            if (tbCtrlOlvasas.SelectedIndex == 0)
+                tabControl1_SelectedIndexChanged(this, null);
+            else
+                tbCtrlOlvasas.SelectedIndex = 0;
         }
 
         private void btnUjLista_Click(object sender, EventArgs e) {

@@ -46,25 +46,6 @@ namespace Listazo.Tests
             return dt;
         }
 
-        /// <summary>Closes every message box that opens during a call, and returns their captions.</summary>
-        static List<string> Uzenetekkel(Action hivas)
-        {
-            var szovegek = new List<string>();
-            var idozito = new Timer { Interval = 200 };
-            idozito.Tick += (s, e) =>
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                    if (f.GetType().Name.Contains("MessageBox"))
-                    {
-                        szovegek.Add(f.Text);
-                        f.Close();
-                    }
-            };
-            idozito.Start();
-            try { hivas(); } finally { idozito.Stop(); }
-            return szovegek;
-        }
-
         static void Film(MediaEntryForm f, string cim)
         {
             M<TabControl>(f, "tbCtrlFelvitel").SelectTab("upFilm");
@@ -85,7 +66,7 @@ namespace Listazo.Tests
             egyeb.TulajBeallitas("Kovács Éva");
             egyeb.RendezoBeallitas("Bacsó Péter");
             egyeb.PublishedDateBeallitas("1969");
-            Assert.Empty(Uzenetekkel(() => M<Button>(f, "btnRogzitUjAdat").PerformClick()));
+            Assert.Empty(TestHelper.Uzenetekkel(() => M<Button>(f, "btnRogzitUjAdat").PerformClick()));
             f.Close();
 
             DataTable dt = Sorok(lista, "SELECT * FROM BD_filmek");
@@ -106,7 +87,7 @@ namespace Listazo.Tests
             Assert.Equal("A tanú", M<ComboBox>(f, "dvdTitleBox").Text);
             Assert.True(M<RadioButton>(f, "hdRadioButton").Checked);
             M<ComboBox>(f, "dvdTitleBox").Text = "A tanú (felújított)";
-            Uzenetekkel(() => M<Button>(f, "btnRogzitKilep").PerformClick());
+            TestHelper.Uzenetekkel(() => M<Button>(f, "btnRogzitKilep").PerformClick());
             Assert.True(f.IsDisposed);
             dt = Sorok(lista, "SELECT cim, tulaj, rendezte FROM BD_filmek");
             Assert.Equal(1, dt.Rows.Count);
@@ -126,7 +107,7 @@ namespace Listazo.Tests
             M<ComboBox>(f, "cmbBxBookOldalszam").Text = "0272";
             M<CheckBox>(f, "chkBxElolvasva").Checked = true;
             M<OtherDatas>(f, "EgyebAdatokAblak").TulajBeallitas("Kovács Éva");
-            Assert.Empty(Uzenetekkel(() => M<Button>(f, "btnRogzitKilep").PerformClick()));
+            Assert.Empty(TestHelper.Uzenetekkel(() => M<Button>(f, "btnRogzitKilep").PerformClick()));
 
             DataTable dt = Sorok(lista, "SELECT * FROM konyv");
             Assert.Equal(1, dt.Rows.Count);
@@ -142,7 +123,7 @@ namespace Listazo.Tests
             f = Urlap(false, "konyv", a);
             Assert.True(M<CheckBox>(f, "chkBxElolvasva").Checked);
             M<ComboBox>(f, "cmbBxBookCim").Text = "Az ajtó (2. kiadás)";
-            Assert.Empty(Uzenetekkel(() => M<Button>(f, "btnRogzitKilep").PerformClick()));
+            Assert.Empty(TestHelper.Uzenetekkel(() => M<Button>(f, "btnRogzitKilep").PerformClick()));
             dt = Sorok(lista, "SELECT cim, iro, tulaj FROM konyv");
             Assert.Equal(1, dt.Rows.Count);
             Assert.Equal("Az ajtó (2. kiadás)", dt.Rows[0]["cim"]);
@@ -162,7 +143,7 @@ namespace Listazo.Tests
                     ((Control)mezo).Text = (string)mezoErtek[i + 1];
             }
             M<OtherDatas>(f, "EgyebAdatokAblak").TulajBeallitas("Kovács Éva");
-            Assert.Empty(Uzenetekkel(() => M<Button>(f, "btnRogzitUjAdat").PerformClick()));
+            Assert.Empty(TestHelper.Uzenetekkel(() => M<Button>(f, "btnRogzitUjAdat").PerformClick()));
         }
 
         [Fact]
@@ -252,7 +233,7 @@ namespace Listazo.Tests
             string lista = UjKatalogus();
             MediaEntryForm f = Urlap(true);
             Film(f, "Szindbád");
-            List<string> uzenetek = Uzenetekkel(() => M<Button>(f, "btnRogzitKilep").PerformClick());
+            List<string> uzenetek = TestHelper.Uzenetekkel(() => M<Button>(f, "btnRogzitKilep").PerformClick());
             Assert.Equal(new[] { lang.nyelvt[158] + "!" }, uzenetek);
             Assert.False(f.IsDisposed);
             Assert.Equal(0, Sorok(lista, "SELECT * FROM dvd_filmek").Rows.Count);

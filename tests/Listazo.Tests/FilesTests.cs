@@ -13,6 +13,7 @@ namespace Listazo.Tests
             files.files.nyelvezet = "HU_magyar";
             files.files.AktivLap = 0;
             files.files.SplashScreenShow = true;
+            files.files.MWWidth = 0;
 
             // "" means <program folder>\Settings.ini
             files.files.ReadSettings("", true);

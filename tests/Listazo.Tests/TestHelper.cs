@@ -1,6 +1,9 @@
 using System;
 using System.IO;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 // The program keeps its state in static fields (files.files, lang, the main window's connection),
@@ -24,6 +27,9 @@ namespace Listazo.Tests
         public static string KimenetiKonyvtar()
         {
             files.files.aktualisKonyvtar = Path.GetDirectoryName(typeof(TestHelper).Assembly.Location);
+            // a second ReadSettings in one process on a file without [Theme] leaves the error
+            // colour empty; the forms parse it
+            files.files.ErrorColor = "-65536";
             return files.files.aktualisKonyvtar;
         }
 
@@ -40,6 +46,25 @@ namespace Listazo.Tests
         public static T Vezerlo<T>(object form, string nev)
         {
             return (T)form.GetType().GetField(nev, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
+        }
+
+        /// <summary>Closes every message box that opens during a call, and returns their captions.</summary>
+        public static List<string> Uzenetekkel(Action hivas)
+        {
+            var szovegek = new List<string>();
+            var idozito = new Timer { Interval = 200 };
+            idozito.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                    if (f.GetType().Name.Contains("MessageBox"))
+                    {
+                        szovegek.Add(f.Text);
+                        f.Close();
+                    }
+            };
+            idozito.Start();
+            try { hivas(); } finally { idozito.Stop(); }
+            return szovegek;
         }
     }
 }
