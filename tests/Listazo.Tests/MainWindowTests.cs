@@ -170,5 +170,148 @@ namespace Listazo.Tests
             Assert.Equal(masolat, files.files.UtoljaraMegnyitott);
             ablak.Close();
         }
+
+        static void Sql(string lista, string sql)
+        {
+            var c = new OleDbConnection(files.files.DBadatok + lista);
+            c.Open();
+            new OleDbCommand(sql, c).ExecuteNonQuery();
+            c.Close();
+        }
+
+        static void Esemeny(object ablak, string kezelo, object kuldo, EventArgs e)
+        {
+            ablak.GetType().GetMethod(kezelo, Rejtett).Invoke(ablak, new[] { kuldo, e });
+        }
+
+        [Fact]
+        public void BrowseEveryTabWithItsRowCount()
+        {
+            string dir = ProgramMappa();
+            string lista = Path.Combine(dir, "Listazo.hmdl");
+            File.Copy(Path.Combine(dir, "mpt.hmdl"), lista);
+            Sql(lista, "INSERT INTO zene_EloadoAlbum (eloado, album) VALUES ('Omega', '10000 lépés')");
+            Sql(lista, "INSERT INTO zene_EloadoAlbum_szamok (zene_EloadoAlbum_primaryKey, szam_cime, szam_hossza) VALUES (1, 'Petróleumlámpa', '00:03:10')");
+            foreach (string tabla in new[] { "zene_Valogatasok", "bakelit" })
+                Sql(lista, "INSERT INTO " + tabla + " (eloado, album, szam_cime, szam_hossza) VALUES ('Illés', 'Best of', 'Little Richard', '00:02:30')");
+            foreach (string tabla in new[] { "dvd_filmek", "UHD_filmek", "FelnottDivXFilmek", "VHS_filmek" })
+                Sql(lista, "INSERT INTO " + tabla + " (cim, eredeti_cim, hossz) VALUES ('Cím', 'Title', '01:30:00')");
+            Sql(lista, "INSERT INTO BD_sorozatok (sorozat_cime, resz_cime, hossz) VALUES ('Linda', 'A medve', '00:50:00')");
+            foreach (string tabla in new[] { "games", "progs", "konyv", "Ebooks" })
+                Sql(lista, "INSERT INTO " + tabla + " (cim) VALUES ('Valami')");
+            Sql(lista, "CREATE TABLE [Borok] (tabla_sora counter, [Név] string, tulaj string, hely_azon string, kolcson string)");
+            Sql(lista, "INSERT INTO Egyedi_tabla_adatok (tablanev, oszlopok_szama, oszlop_01) VALUES ('Borok', 1, 'Név')");
+            Sql(lista, "INSERT INTO [Borok] ([Név]) VALUES ('Kadarka')");
+            File.WriteAllText(Path.Combine(dir, "settings.ini"), "[Settings]\r\nShowSplashScreen=False\r\nLastFile=" + lista + "\r\n");
+
+            olvasas ablak = Inditas();
+            var fulek = M<TabControl>(ablak, "tbCtrlOlvasas");
+            Assert.Empty(TestHelper.Uzenetekkel(() =>
+            {
+                Assert.Equal("1 találat", Talalat(ablak));
+                Assert.Equal(1, M<DataGridView>(ablak, "zeneiAlbumListBox1").Rows.Count);
+                for (int i = 1; i < 12; i++)
+                {
+                    fulek.SelectedIndex = i;
+                    Application.DoEvents();
+                    if (i == 2)
+                    {
+                        M<RadioButton>(ablak, "rdBtnHD").Checked = true;
+                        Assert.Equal("0 találat", Talalat(ablak));
+                        M<RadioButton>(ablak, "rdBtnUHD").Checked = true;
+                        Assert.Equal(new DateTime(1899, 12, 30, 1, 30, 0), M<DataGridView>(ablak, "dgvFilmek").Rows[0].Cells["hossz"].Value);
+                    }
+                    else if (i == 3)
+                        M<RadioButton>(ablak, "rdBtnXXXDivX").Checked = true;
+                    else if (i == 4)
+                        M<RadioButton>(ablak, "rdBtnHDSori").Checked = true;
+                    else if (i == 11)
+                    {
+                        M<ComboBox>(ablak, "cmbBxEgyeniTablaKivalasztasa").Text = "Borok";
+                        Application.DoEvents();
+                    }
+                    Assert.True(Talalat(ablak) == "1 találat", fulek.SelectedTab.Name + ": " + Talalat(ablak));
+                }
+            }));
+            ablak.Close();
+        }
+
+        [Fact]
+        public void AddEditViewAndSearchAFilmFromTheMainWindow()
+        {
+            ProgramMappa();
+            olvasas ablak = Inditas();
+            M<TabControl>(ablak, "tbCtrlOlvasas").SelectedIndex = 2;
+            Ablakkal<MediaEntryForm>(f =>
+            {
+                TestHelper.Vezerlo<ComboBox>(f, "dvdTitleBox").Text = "A tanú";
+                TestHelper.Vezerlo<ComboBox>(f, "cmbBxDVDEredetiCime").Text = "The Witness";
+                TestHelper.Vezerlo<ListBox>(f, "lstBxFilmHang").Items.Add("AC3/6 Magyar");
+                TestHelper.Vezerlo<MaskedTextBox>(f, "dvdDurationBox").Text = "01:48:00";
+                TestHelper.Vezerlo<OtherDatas>(f, "EgyebAdatokAblak").TulajBeallitas("Kovács Éva");
+                TestHelper.Vezerlo<Button>(f, "btnRogzitKilep").PerformClick();
+            }, () => Katt(ablak, "adatbevitel"));
+            var racs = M<DataGridView>(ablak, "dgvFilmek");
+            Assert.Equal("1 találat", Talalat(ablak));
+            Assert.Equal("A tanú", racs.Rows[0].Cells["cim"].Value);
+
+            // Edit ▸ Edit on the selected row
+            Esemeny(ablak, "dgvFilmek_CellClick", racs, new DataGridViewCellEventArgs(0, 0));
+            Ablakkal<MediaEntryForm>(f =>
+            {
+                Assert.Equal(lang.nyelvt[7], f.Text);
+                Assert.Equal("The Witness", TestHelper.Vezerlo<ComboBox>(f, "cmbBxDVDEredetiCime").Text);
+                TestHelper.Vezerlo<ComboBox>(f, "dvdTitleBox").Text = "A tanú (felújított)";
+                TestHelper.Vezerlo<Button>(f, "btnRogzitKilep").PerformClick();
+            }, () => Katt(ablak, "szerkesztes"));
+            Assert.Equal("A tanú (felújított)", racs.Rows[0].Cells["cim"].Value);
+            Assert.Equal(1, racs.Rows.Count);
+
+            // a double-click shows the item in ViewData
+            Esemeny(ablak, "dgvFilmek_CellClick", racs, new DataGridViewCellEventArgs(0, 0));
+            string cim = null;
+            Ablakkal<ViewData>(v => { cim = v.Text; v.Close(); },
+                () => Esemeny(ablak, "dgvFilmek_CellDoubleClick", racs, new DataGridViewCellEventArgs(0, 0)));
+            Assert.Equal("Listazo - " + lang.nyelvt[20], cim);
+
+            // search in the tab, in all columns and in one column
+            var kereso = M<ToolStripTextBox>(ablak, "txtBxKeresoMezo");
+            kereso.Text = "felújított";
+            Assert.Equal(1, racs.Rows.Count);
+            kereso.Text = "Szindbád";
+            Assert.Equal(0, racs.Rows.Count);
+            var oszlop = M<ToolStripComboBox>(ablak, "cmbBxKeresesOszlopban");
+            oszlop.SelectedIndex = oszlop.Items.IndexOf(lang.nyelvt[78]);
+            kereso.Text = "Witness";
+            Assert.Equal(1, racs.Rows.Count);
+            kereso.Text = "tanú";
+            Assert.Equal(0, racs.Rows.Count);
+            ablak.Close();
+        }
+
+        [Fact]
+        public void SwitchTheLanguageAndOpenAbout()
+        {
+            string dir = ProgramMappa();
+            olvasas ablak = Inditas();
+            var nyelvek = M<ToolStripMenuItem>(ablak, "MenuNyelv").DropDownItems;
+            Assert.Equal(new[] { "EN - English", "HU - magyar" }, nyelvek.Cast<ToolStripItem>().Select(n => n.Text).ToArray());
+            nyelvek[0].PerformClick();
+            Assert.Equal("File", M<ToolStripMenuItem>(ablak, "MenuFajl").Text);
+            Assert.Equal("Movies", M<TabControl>(ablak, "tbCtrlOlvasas").TabPages[2].Text);
+            Assert.Equal("Artist", M<DataGridView>(ablak, "zeneiAlbumListBox1").Columns[0].HeaderText);
+            string about = null;
+            Ablakkal<About>(a => { about = a.Text; a.Close(); }, () => Katt(ablak, "nevjegy"));
+            Assert.Equal("About", about);
+            ablak.Close();
+            Assert.Contains("LangFile=EN_English", File.ReadAllText(Path.Combine(dir, "settings.ini")));
+
+            files.files.nyelvezet = "HU_magyar";
+            ablak = Inditas();
+            Assert.Equal("File", M<ToolStripMenuItem>(ablak, "MenuFajl").Text);
+            M<ToolStripMenuItem>(ablak, "MenuNyelv").DropDownItems[1].PerformClick();
+            Assert.Equal("Fájl", M<ToolStripMenuItem>(ablak, "MenuFajl").Text);
+            ablak.Close();
+        }
     }
 }

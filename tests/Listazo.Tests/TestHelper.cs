@@ -29,7 +29,7 @@ namespace Listazo.Tests
             files.files.aktualisKonyvtar = Path.GetDirectoryName(typeof(TestHelper).Assembly.Location);
             // a second ReadSettings in one process on a file without [Theme] leaves the error
             // colour empty; the forms parse it
-            files.files.ErrorColor = "-65536";
+            files.files.ErrorColor = files.files.tempErrorColor = "-65536";
             return files.files.aktualisKonyvtar;
         }
 
