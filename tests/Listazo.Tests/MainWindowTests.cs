@@ -50,6 +50,18 @@ namespace Listazo.Tests
             return ablak;
         }
 
+        /// <summary>
+        /// Closing the main window ends the application (Application.Exit posts a quit message);
+        /// a short modal window takes that message, so that the next test's dialogs run.
+        /// </summary>
+        static void Bezaras(Action bezaras)
+        {
+            bezaras();
+            var ures = new Form { ShowInTaskbar = false };
+            ures.Shown += (s, e) => ures.Close();
+            ures.ShowDialog();
+        }
+
         static T M<T>(object f, string nev) { return (T)f.GetType().GetField(nev, Rejtett).GetValue(f); }
 
         static void Katt(object f, string menu) { M<ToolStripItem>(f, menu).PerformClick(); }
@@ -116,7 +128,7 @@ namespace Listazo.Tests
             Assert.Equal("0 találat", Talalat(ablak));
             M<TabControl>(ablak, "tbCtrlOlvasas").SelectedIndex = 2;
             ablak.Size = new System.Drawing.Size(900, 600);
-            Katt(ablak, "kilepes");
+            Bezaras(() => Katt(ablak, "kilepes"));
             Assert.True(ablak.IsDisposed);
 
             string ini = File.ReadAllText(Path.Combine(dir, "settings.ini"));
@@ -129,7 +141,7 @@ namespace Listazo.Tests
             ablak = Inditas();
             Assert.Equal(2, M<TabControl>(ablak, "tbCtrlOlvasas").SelectedIndex);
             Assert.Equal(900, ablak.Width);
-            ablak.Close();
+            Bezaras(ablak.Close);
         }
 
         [Fact]
@@ -168,7 +180,7 @@ namespace Listazo.Tests
             Assert.Equal(new[] { "" }, TestHelper.Uzenetekkel(() => Fajlvalasztassal(uj, () => Katt(ablak, "uj"))));
             Assert.Equal("12", Sorok(uj, "SELECT verzio FROM verzio").Rows[0][0]);
             Assert.Equal(masolat, files.files.UtoljaraMegnyitott);
-            ablak.Close();
+            Bezaras(ablak.Close);
         }
 
         static void Sql(string lista, string sql)
@@ -233,7 +245,7 @@ namespace Listazo.Tests
                     Assert.True(Talalat(ablak) == "1 találat", fulek.SelectedTab.Name + ": " + Talalat(ablak));
                 }
             }));
-            ablak.Close();
+            Bezaras(ablak.Close);
         }
 
         [Fact]
@@ -286,7 +298,7 @@ namespace Listazo.Tests
             Assert.Equal(1, racs.Rows.Count);
             kereso.Text = "tanú";
             Assert.Equal(0, racs.Rows.Count);
-            ablak.Close();
+            Bezaras(ablak.Close);
         }
 
         [Fact]
@@ -303,7 +315,7 @@ namespace Listazo.Tests
             string about = null;
             Ablakkal<About>(a => { about = a.Text; a.Close(); }, () => Katt(ablak, "nevjegy"));
             Assert.Equal("About", about);
-            ablak.Close();
+            Bezaras(ablak.Close);
             Assert.Contains("LangFile=EN_English", File.ReadAllText(Path.Combine(dir, "settings.ini")));
 
             files.files.nyelvezet = "HU_magyar";
@@ -311,7 +323,7 @@ namespace Listazo.Tests
             Assert.Equal("File", M<ToolStripMenuItem>(ablak, "MenuFajl").Text);
             M<ToolStripMenuItem>(ablak, "MenuNyelv").DropDownItems[1].PerformClick();
             Assert.Equal("Fájl", M<ToolStripMenuItem>(ablak, "MenuFajl").Text);
-            ablak.Close();
+            Bezaras(ablak.Close);
         }
     }
 }
