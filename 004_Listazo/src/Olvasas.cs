@@ -162,6 +162,9 @@ namespace Listazo
             // translated text. Example: label at X = 10 with width 120 puts the combo box at X =
             // 150.
             cmbBxEgyeniTablaKivalasztasa.Location = new Point(lblEgyeniTablaKivalasztasa.Location.X + lblEgyeniTablaKivalasztasa.Width + 20, cmbBxEgyeniTablaKivalasztasa.Location.Y);
+            // The toolbar lays the search box out at its text box's preferred width, which Mono
+            // gives as 0 for an empty box, so the box gets a minimum width.
+            txtBxKeresoMezo.TextBox.MinimumSize = new Size(200, 0);
 
             try
             {
