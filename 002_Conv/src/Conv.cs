@@ -275,6 +275,7 @@ namespace Conv
                     if (!System.IO.File.Exists(txtBxMegnyitando.Text.ToString()))
                     {
                         MessageBox.Show(Listazo.lang.nyelvt[146], Listazo.lang.nyelvt[140]);
+                        return;
                     }
                     //Ha már létezik a mentendő file.
                     if (System.IO.File.Exists(txtBxMentendo.Text.ToString()))
@@ -292,6 +293,7 @@ namespace Conv
                             if (MessageBox.Show(Listazo.lang.nyelvt[148], Listazo.lang.nyelvt[149], MessageBoxButtons.YesNo) == DialogResult.Yes)
                             {
                                 System.IO.File.Delete(txtBxMentendo.Text.ToString());
+                                files.files.torolheto = true;
                             }
                             else
                             {
@@ -301,8 +303,11 @@ namespace Conv
                             }
                         }
                     }
-                    // Conversion starts only when torolheto is set; in this form it is set only in
-                    // mentendo_Click.
+                    // A target that does not exist yet may be created.
+                    else
+                        files.files.torolheto = true;
+                    // Conversion starts only when torolheto is set: the target is new, or its
+                    // overwriting was chosen in mentendo_Click or confirmed above.
                     if (files.files.torolheto)
                     {
                         try
@@ -341,6 +346,7 @@ namespace Conv
                         // The new catalogue file is created on the UI thread after this handler
                         // returns. The worker waits for files.files.letrehozva before opening it,
                         // so this call must be queued before RunWorkerAsync.
+                        files.files.letrehozva = false;
                         this.BeginInvoke(nyilvantartasFajlLetrehozasDD);
                         hatterSzal.RunWorkerAsync();
                     }
@@ -1299,7 +1305,7 @@ namespace Conv
                         try
                         {
 
-                            OleDbCommand parancsKonyv3 = new OleDbCommand("INSERT INTO konyv (szerzo, cim, oldal, kiadas_eve, sorozat_resze, tulaj) VALUES (?, ?, ?, ?, ?, ?)");
+                            OleDbCommand parancsKonyv3 = new OleDbCommand("INSERT INTO konyv (iro, cim, oldal, kiadas_eve, sorozat_resze, tulaj) VALUES (?, ?, ?, ?, ?, ?)");
                             parancsKonyv3.Parameters.AddWithValue("?", konyvSzerzo);
                             parancsKonyv3.Parameters.AddWithValue("?", konyvCim);
                             parancsKonyv3.Parameters.AddWithValue("?", konyvOldal);

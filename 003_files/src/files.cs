@@ -771,6 +771,7 @@ namespace files
                 IniFile.IniWriteValue("UserSettings", "KepMasolasaUtvonalra", files.KepMasolasaUtvonalra);
 
                 IniFile.IniWriteValue("UserSettings", "DeletePicNeed", files.DeletePicNeed.ToString());
+                IniFile.IniWriteValue("UserSettings", "IMDBAfterMediaInfo", files.IMDBAfterMediaInfo.ToString());
 
 
                 // The theme goes into the same file as the settings, under its own [Theme]

@@ -1329,7 +1329,9 @@ namespace Listazo
                 }
                 MessageBox.Show(lang.nyelvt[296]);
             }
-            // Clears the theme identity so the next Open or Save starts without one.
+            // Clears the theme identity so the next Open or Save starts without one, and the
+            // dialog's answer, which the record delete reads too.
+            olvasas.torolheto = false;
             files.files.ThemeName = "";
             files.files.ThemeOwner = "";
             files.files.ThemeEmail = "";
@@ -1389,6 +1391,8 @@ namespace Listazo
                 }
 
             }
+            // The Delete dialog's Yes sets the flag the record delete reads too.
+            olvasas.torolheto = false;
             files.files.ThemeName = "";
             files.files.ThemeOwner = "";
             files.files.ThemeEmail = "";

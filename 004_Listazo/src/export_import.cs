@@ -23,8 +23,8 @@ namespace Listazo
         /// KepekUtvonalanakBeallitasa. The three lists must keep the same order and length, which
         /// is 20 entries here.
         /// </summary>
-        string[] KepMappak = new string[] { "albums\\", "Various Artists\\", "dvd_movies\\", "divx_movies\\", "BD_movies\\", "UHD_movies\\", "XXXDVDmovies\\", "XXXDivXmovies\\", "XXXBDmovies\\", "XXX_UHD_movies\\",
-                                            "dvd_ser\\", "divx_ser\\", "BD_ser\\", "UHD_ser\\", "games\\", "Progs\\", "VHS\\", "Books\\", "Ebooks\\", "vinyl record\\" };
+        string[] KepMappak = new string[] { "albums\\", "Various Artists\\", "dvd_filmek\\", "divx_filmek\\", "BD_filmek\\", "UHD_filmek\\", "FelnottDVDfilmek\\", "FelnottDivXFilmek\\", "FelnottBDfilmek\\", "Felnott_UHD_filmek\\",
+                                            "dvd_sorozatok\\", "divx_sorozatok\\", "BD_sorozatok\\", "UHD_sorozatok\\", "games\\", "Progs\\", "VHS\\", "Books\\", "Ebooks\\", "vinyl record\\" };
 
         public export_import(string ExportImport)
         {
@@ -206,7 +206,8 @@ namespace Listazo
                     Parancs = new OleDbCommand(files.files.Lekerdezesek[i], Connection);
                     Beolvaso = Parancs.ExecuteReader();
 
-                    int Tsi = 0, ka1i = 0, ka2i = 0, ka3i = 0, ka4i = 0;
+                    // A picture column the table does not have stays -1 and reads as empty.
+                    int Tsi = 0, ka1i = 0, ka2i = -1, ka3i = -1, ka4i = -1;
                     // Every query's result must contain tabla_sora and kep_azon1. If either is
                     // missing, GetOrdinal throws and the outer catch stops the remaining tables.
                     Tsi = Beolvaso.GetOrdinal("tabla_sora");
@@ -220,10 +221,11 @@ namespace Listazo
                     {
                         tsi = Beolvaso.GetValue(Tsi).ToString();
                         ka1 = Beolvaso.GetValue(ka1i).ToString();
-                        ka2 = Beolvaso.GetValue(ka2i).ToString();
-                        ka3 = Beolvaso.GetValue(ka3i).ToString();
-                        ka4 = Beolvaso.GetValue(ka4i).ToString();
+                        ka2 = ka2i < 0 ? "" : Beolvaso.GetValue(ka2i).ToString();
+                        ka3 = ka3i < 0 ? "" : Beolvaso.GetValue(ka3i).ToString();
+                        ka4 = ka4i < 0 ? "" : Beolvaso.GetValue(ka4i).ToString();
 
+                        ka1Utvonal = "";
                         if(ka1 != "")
                             ka1Utvonal = Path.GetDirectoryName(ka1);
 

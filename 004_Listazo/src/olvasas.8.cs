@@ -735,7 +735,7 @@ namespace Listazo
         }
         private void JatekTorles()
         {
-            Delete delete_dialog = new Delete(lang.nyelvt[106], lang.nyelvt[69], lang.nyelvt[72], lang.nyelvt[172], lang.nyelvt[122]);
+            Delete delete_dialog = new Delete(lang.nyelvt[106], lang.nyelvt[117], lang.nyelvt[69], lang.nyelvt[172], lang.nyelvt[122]);
             delete_dialog.ShowDialog();
             if (torolheto)
             {
@@ -836,7 +836,7 @@ namespace Listazo
 
         private void BakelitTorles()
         {
-            Delete delete_dialog = new Delete(lang.nyelvt[115], lang.nyelvt[114], lang.nyelvt[67], lang.nyelvt[68], lang.nyelvt[122]);
+            Delete delete_dialog = new Delete(lang.nyelvt[115], lang.nyelvt[114], lang.nyelvt[67], lang.nyelvt[178], lang.nyelvt[122]);
             delete_dialog.ShowDialog();
             if (torolheto)
             {
