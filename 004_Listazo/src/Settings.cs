@@ -1262,10 +1262,12 @@ namespace Listazo
 
 
             dgvDesign.BackgroundColor = Color.FromArgb(int.Parse(tempListBackColor));
-            for (int i = 0; i < dgvDesign.Rows.Count; i++)
-            {
-                dgvDesign.Rows[i].DefaultCellStyle.BackColor = Color.FromArgb(int.Parse(tempListRowBackColor));
-            }
+            // An empty row colour means none was chosen, as everywhere else it is applied.
+            if (tempListRowBackColor != "")
+                for (int i = 0; i < dgvDesign.Rows.Count; i++)
+                {
+                    dgvDesign.Rows[i].DefaultCellStyle.BackColor = Color.FromArgb(int.Parse(tempListRowBackColor));
+                }
             dgvDesign.ForeColor = Color.FromArgb(int.Parse(tempListForeColor));
 
 

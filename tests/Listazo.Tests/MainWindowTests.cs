@@ -13,7 +13,7 @@ using DataTable = sysdata::System.Data.DataTable;
 namespace Listazo.Tests
 {
     /// <summary>The main window as Program.Main starts it, in a program folder of its own.</summary>
-    public class MainWindowTests
+    public partial class MainWindowTests
     {
         const BindingFlags Rejtett = BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance;
 

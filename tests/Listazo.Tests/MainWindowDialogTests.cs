@@ -1,0 +1,146 @@
+extern alias sysdata;
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Listazo.Tests
+{
+    /// <summary>The main window's dialogs: delete, settings and colour themes.</summary>
+    public partial class MainWindowTests
+    {
+        /// <summary>A catalogue with two games (one with a copied picture) and an album with two tracks.</summary>
+        static string TorlendoLista(string dir, out string kep)
+        {
+            string lista = Path.Combine(dir, "Listazo.hmdl");
+            File.Copy(Path.Combine(dir, "mpt.hmdl"), lista);
+            kep = Path.Combine(dir, "games", "Tetris - boritó.jpg");
+            Directory.CreateDirectory(Path.GetDirectoryName(kep));
+            File.WriteAllText(kep, "kép");
+            Sql(lista, "INSERT INTO games (cim, megjegyzes, meret, tulaj, hely_azon, kep_azon1) VALUES ('Tetris', 'klasszikus', '1 MB', 'Éva', 'polc', '" + kep + "')");
+            Sql(lista, "INSERT INTO games (cim, megjegyzes, meret, tulaj, hely_azon) VALUES ('Doom', 'lövöldözős', '12 MB', 'Éva', 'polc')");
+            Sql(lista, "INSERT INTO zene_EloadoAlbum (eloado, album, tulaj) VALUES ('Omega', '10000 lépés', 'Éva')");
+            Sql(lista, "INSERT INTO zene_EloadoAlbum_szamok (zene_EloadoAlbum_primaryKey, szam_cime, szam_hossza) VALUES (1, 'Petróleumlámpa', '00:03:10')");
+            Sql(lista, "INSERT INTO zene_EloadoAlbum_szamok (zene_EloadoAlbum_primaryKey, szam_cime, szam_hossza) VALUES (1, 'Tíz év az egy nap', '00:04:00')");
+            File.WriteAllText(Path.Combine(dir, "settings.ini"), "[Settings]\r\nShowSplashScreen=False\r\nLastFile=" + lista
+                + "\r\n[UserSettings]\r\nDeletePicNeed=True\r\nKepUtvonalTarolasa=False\r\n");
+            return lista;
+        }
+
+        [Fact]
+        public void DeleteAGameWithItsPictureAndAnAlbumWithItsTracks()
+        {
+            string dir = ProgramMappa(), kep;
+            string lista = TorlendoLista(dir, out kep);
+            olvasas ablak = Inditas();
+            M<TabControl>(ablak, "tbCtrlOlvasas").SelectedIndex = 5;
+            var racs = M<DataGridView>(ablak, "dgvGames");
+            int tetris = racs.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["cim"].Value == "Tetris").Index;
+
+            // No deletes nothing; the captions fit the game's values
+            Esemeny(ablak, "dgvGames_CellClick", racs, new DataGridViewCellEventArgs(0, tetris));
+            string feliratok = null;
+            Ablakkal<Delete>(d => { feliratok = TestHelper.Vezerlo<Label>(d, "lblKijelolt").Text; TestHelper.Vezerlo<Button>(d, "btnNem").PerformClick(); },
+                () => Katt(ablak, "adatTorles"));
+            Assert.Equal("Név: \nMegjegyzés: \nMéret: \nTulajdonos: \nTárolási hely: ", feliratok);
+            Assert.Equal(2, Sorok(lista, "SELECT * FROM games").Rows.Count);
+
+            // Yes deletes that row and, with "delete picture files" set, its picture
+            tetris = racs.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells["cim"].Value == "Tetris").Index;
+            Esemeny(ablak, "dgvGames_CellClick", racs, new DataGridViewCellEventArgs(0, tetris));
+            Ablakkal<Delete>(d => TestHelper.Vezerlo<Button>(d, "btnIgen").PerformClick(), () => Katt(ablak, "adatTorles"));
+            Assert.Equal("Doom", Sorok(lista, "SELECT cim FROM games").Rows.Cast<sysdata::System.Data.DataRow>().Single()[0]);
+            Assert.False(File.Exists(kep));
+            Assert.Equal("1 találat", Talalat(ablak));
+
+            // an album goes with its tracks
+            M<TabControl>(ablak, "tbCtrlOlvasas").SelectedIndex = 0;
+            Esemeny(ablak, "zeneiAlbumListBox1_CellClick", M<DataGridView>(ablak, "zeneiAlbumListBox1"), new DataGridViewCellEventArgs(0, 0));
+            Ablakkal<Delete>(d => TestHelper.Vezerlo<Button>(d, "btnIgen").PerformClick(), () => Katt(ablak, "adatTorles"));
+            Assert.Equal(0, Sorok(lista, "SELECT * FROM zene_EloadoAlbum").Rows.Count);
+            Assert.Equal(0, Sorok(lista, "SELECT * FROM zene_EloadoAlbum_szamok").Rows.Count);
+            Bezaras(ablak.Close);
+        }
+
+        static void TemaAdatok(Delete d, string nev)
+        {
+            TestHelper.Vezerlo<TextBox>(d, "txtBxThemeName").Text = nev;
+            TestHelper.Vezerlo<TextBox>(d, "txtBxThemeOwner").Text = "Kovács Éva";
+            TestHelper.Vezerlo<TextBox>(d, "txtBxeMail").Text = "eva@example.org";
+            TestHelper.Vezerlo<Button>(d, "btnIgen").PerformClick();
+        }
+
+        [Fact]
+        public void SettingsOkIsKeptCancelIsNotAndThemesAreSavedAndOpened()
+        {
+            string dir = ProgramMappa(), kep;
+            string lista = TorlendoLista(dir, out kep);
+            File.WriteAllText(Path.Combine(dir, "settings.ini"), "[Settings]\r\nShowSplashScreen=False\r\nLastFile=" + lista + "\r\n");
+            olvasas ablak = Inditas();
+            Ablakkal<Settings>(s =>
+            {
+                TestHelper.Vezerlo<CheckBox>(s, "chkBxUjAdatAzonosFul").Checked = false;
+                TestHelper.Vezerlo<CheckBox>(s, "chkBxIMDBAfterMediaInfo").Checked = false;
+                // window background (first colour target) red, on the appearance tab
+                TestHelper.Vezerlo<TabControl>(s, "tbCtrlSet").SelectedTab = TestHelper.Vezerlo<TabPage>(s, "SetMegjelenes");
+                TestHelper.Vezerlo<ComboBox>(s, "cmbBxNameList").SelectedIndex = 0;
+                var szinek = TestHelper.Vezerlo<ListBox>(s, "lstBxColors");
+                szinek.SelectedIndex = szinek.Items.Cast<object>().ToList().FindIndex(c => c.ToString().Contains("[Red]"));
+                TestHelper.Vezerlo<Button>(s, "btnOK").PerformClick();
+            }, () => Katt(ablak, "MenuBeallitasok"));
+            string ini = File.ReadAllText(Path.Combine(dir, "settings.ini"));
+            Assert.Contains("RecSameTab=False", ini);
+            Assert.Contains("IMDBAfterMediaInfo=False", ini);
+            Assert.Contains("WinBackColor=-65536", ini);
+            Assert.Equal(System.Drawing.Color.FromArgb(-65536).ToArgb(), ablak.BackColor.ToArgb());
+
+            // the colours in use saved as a theme, and under a chosen file; a saved theme opens
+            // from the list; Cancel keeps the old values
+            Ablakkal<Settings>(s =>
+            {
+                TestHelper.Vezerlo<CheckBox>(s, "chkBxUjAdatAzonosFul").Checked = true;
+                TestHelper.Vezerlo<TabControl>(s, "tbCtrlSet").SelectedTab = TestHelper.Vezerlo<TabPage>(s, "SetMegjelenes");
+                TestHelper.Uzenetekkel(() =>
+                {
+                    Ablakkal<Delete>(d => TemaAdatok(d, "Piros"), () => TestHelper.Vezerlo<Button>(s, "btnSaveTheme").PerformClick());
+                    Ablakkal<Delete>(d => TemaAdatok(d, "Masik"),
+                        () => Fajlvalasztassal(Path.Combine(dir, "Themes", "Masik.lth"), () => TestHelper.Vezerlo<Button>(s, "btnSaveAsTheme").PerformClick()));
+                });
+                Assert.Contains("WinBackColor=-65536", File.ReadAllText(Path.Combine(dir, "Themes", "Piros.lth")));
+                Assert.Contains("Creator=Kovács Éva", File.ReadAllText(Path.Combine(dir, "Themes", "Masik.lth")));
+                var temak = TestHelper.Vezerlo<DataGridView>(s, "dgvDesign");
+                int piros = temak.Rows.Cast<DataGridViewRow>().First(r => (string)r.Cells[0].Value == "Piros").Index;
+                Esemeny(s, "dgvDesign_CellClick", temak, new DataGridViewCellEventArgs(0, piros));
+                TestHelper.Vezerlo<Button>(s, "btnOpenTheme").PerformClick();
+                Assert.Equal("-65536", M<string>(s, "tempWinBackColor"));
+                TestHelper.Vezerlo<Button>(s, "btnMegse").PerformClick();
+            }, () => Katt(ablak, "MenuBeallitasok"));
+            Assert.False(files.files.FelvitelAzonosFulon);
+
+            // the theme dialogs' Yes does not answer a later record delete (No keeps the row)
+            M<TabControl>(ablak, "tbCtrlOlvasas").SelectedIndex = 5;
+            Esemeny(ablak, "dgvGames_CellClick", M<DataGridView>(ablak, "dgvGames"), new DataGridViewCellEventArgs(0, 0));
+            Ablakkal<Delete>(d => TestHelper.Vezerlo<Button>(d, "btnNem").PerformClick(), () => Katt(ablak, "adatTorles"));
+            Assert.Equal(2, Sorok(lista, "SELECT * FROM games").Rows.Count);
+            Bezaras(ablak.Close);
+
+            // the next start uses the saved settings
+            ProgramMappaUjra(dir);
+            ablak = Inditas();
+            Assert.False(files.files.FelvitelAzonosFulon);
+            Assert.False(files.files.IMDBAfterMediaInfo);
+            Bezaras(ablak.Close);
+        }
+
+        /// <summary>The program's state as a new start finds it, in the same program folder.</summary>
+        static void ProgramMappaUjra(string dir)
+        {
+            files.files.aktualisKonyvtar = dir;
+            files.files.FelvitelAzonosFulon = true;
+            files.files.IMDBAfterMediaInfo = true;
+            files.files.UtoljaraMegnyitott = "";
+            files.files.HMDLFajlVerzio = 0;
+        }
+    }
+}
