@@ -149,12 +149,16 @@ namespace Listazo
         private void KepekUtvonalanakBeallitasa(string RegiFajlnev, string UjFajlnev)
         {
             string RegiKepUtvonal = ""; string UjKepUtvonal = "";
+            // Paths are stored with "\\" separators; on a system with another separator they are
+            // read with that one, so that the folder parts are found.
+            RegiFajlnev = RegiFajlnev.Replace('\\', Path.DirectorySeparatorChar);
+            UjFajlnev = UjFajlnev.Replace('\\', Path.DirectorySeparatorChar);
             try
             {
                 // An invalid path makes GetDirectoryName throw. The whole copy and rewrite is then
                 // skipped after a single message.
-                RegiKepUtvonal = Path.GetDirectoryName(RegiFajlnev) + "\\";
-                UjKepUtvonal = Path.GetDirectoryName(UjFajlnev) + "\\";
+                RegiKepUtvonal = Path.GetDirectoryName(RegiFajlnev) + Path.DirectorySeparatorChar;
+                UjKepUtvonal = Path.GetDirectoryName(UjFajlnev) + Path.DirectorySeparatorChar;
             }
             catch
             {
@@ -220,10 +224,10 @@ namespace Listazo
                     while (Beolvaso.Read())
                     {
                         tsi = Beolvaso.GetValue(Tsi).ToString();
-                        ka1 = Beolvaso.GetValue(ka1i).ToString();
-                        ka2 = ka2i < 0 ? "" : Beolvaso.GetValue(ka2i).ToString();
-                        ka3 = ka3i < 0 ? "" : Beolvaso.GetValue(ka3i).ToString();
-                        ka4 = ka4i < 0 ? "" : Beolvaso.GetValue(ka4i).ToString();
+                        ka1 = Beolvaso.GetValue(ka1i).ToString().Replace('\\', Path.DirectorySeparatorChar);
+                        ka2 = ka2i < 0 ? "" : Beolvaso.GetValue(ka2i).ToString().Replace('\\', Path.DirectorySeparatorChar);
+                        ka3 = ka3i < 0 ? "" : Beolvaso.GetValue(ka3i).ToString().Replace('\\', Path.DirectorySeparatorChar);
+                        ka4 = ka4i < 0 ? "" : Beolvaso.GetValue(ka4i).ToString().Replace('\\', Path.DirectorySeparatorChar);
 
                         ka1Utvonal = "";
                         if(ka1 != "")

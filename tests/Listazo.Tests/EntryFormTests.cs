@@ -234,7 +234,7 @@ namespace Listazo.Tests
             MediaEntryForm f = Urlap(true);
             Film(f, "Szindbád");
             List<string> uzenetek = TestHelper.Uzenetekkel(() => M<Button>(f, "btnRogzitKilep").PerformClick());
-            Assert.Equal(new[] { lang.nyelvt[158] + "!" }, uzenetek);
+            Assert.StartsWith(lang.nyelvt[158] + "!: " + lang.nyelvt[158] + ": " + lang.nyelvt[172], Assert.Single(uzenetek));
             Assert.False(f.IsDisposed);
             Assert.Equal(0, Sorok(lista, "SELECT * FROM dvd_filmek").Rows.Count);
             M<Button>(f, "btnNemRogzitKilep").PerformClick();

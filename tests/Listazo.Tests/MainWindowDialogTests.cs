@@ -144,3 +144,60 @@ namespace Listazo.Tests
         }
     }
 }
+
+namespace Listazo.Tests
+{
+    public partial class MainWindowTests
+    {
+        [Fact]
+        public void ExportWithPicturesAndSettingsThenImportIt()
+        {
+            string dir = ProgramMappa();
+            string kepek = Path.Combine(dir, "kepek") + "/";
+            string lista = Path.Combine(dir, "Listazo.hmdl");
+            File.Copy(Path.Combine(dir, "mpt.hmdl"), lista);
+            // a picture the entry form copied into the picture folder, and one of a compilation
+            Directory.CreateDirectory(kepek + "games");
+            File.WriteAllText(kepek + "games/Tetris - boritó.jpg", "kép");
+            Sql(lista, "INSERT INTO games (cim, tulaj, kep_azon1) VALUES ('Tetris', 'Éva', '" + kepek + "games\\Tetris - boritó.jpg')");
+            Sql(lista, "INSERT INTO zene_Valogatasok (eloado, album, szam_cime, szam_hossza, kep_azon1) VALUES ('Illés', 'Best of', 'Little Richard', '00:02:30', '" + kepek + "Various Artists\\Best of.jpg')");
+            File.WriteAllText(Path.Combine(dir, "settings.ini"), "[Settings]\r\nShowSplashScreen=False\r\nLastFile=" + lista
+                + "\r\n[UserSettings]\r\nKepUtvonalTarolasa=False\r\nKepMasolasaUtvonalra=" + kepek + "\r\n");
+            olvasas ablak = Inditas();
+
+            string ki = Path.Combine(dir, "mentes", "lista.hmdl");
+            var uzenetek = TestHelper.Uzenetekkel(() => Ablakkal<export_import>(x =>
+            {
+                TestHelper.Vezerlo<TextBox>(x, "txtBxExpImpUtvonal").Text = ki;
+                TestHelper.Vezerlo<CheckBox>(x, "chkBxExpImpKepekMenteseVisszaallitasa").Checked = true;
+                TestHelper.Vezerlo<CheckBox>(x, "chkBxExpImpBeallitasok").Checked = true;
+                TestHelper.Vezerlo<Button>(x, "btnOK").PerformClick();
+            }, () => Katt(ablak, "MenuKatalogusExport")), true);
+            // the new folder is asked for; each missing picture folder is reported (only games has one)
+            Assert.Equal(lang.nyelvt[141] + ": " + lang.nyelvt[235], uzenetek.First());
+            Assert.Equal(": " + lang.nyelvt[192] + "!", uzenetek.Last());
+            Assert.Equal(19, uzenetek.Count(u => u == ": " + lang.nyelvt[259]));
+            string mentes = Path.Combine(dir, "mentes") + "/";
+            Assert.True(File.Exists(mentes + "games/Tetris - boritó.jpg"));
+            Assert.Equal(mentes + "games\\Tetris - boritó.jpg", Sorok(ki, "SELECT kep_azon1 FROM games").Rows[0][0]);
+            Assert.Equal(mentes + "Various Artists\\Best of.jpg", Sorok(ki, "SELECT kep_azon1 FROM zene_Valogatasok").Rows[0][0]);
+            Assert.Contains("LastFile=" + lista, File.ReadAllText(mentes + "settings.ini"));
+            // the open catalogue is untouched
+            Assert.Equal(kepek + "games\\Tetris - boritó.jpg", Sorok(lista, "SELECT kep_azon1 FROM games").Rows[0][0]);
+
+            // import the export with its settings: the copy is opened
+            string be = Path.Combine(dir, "visszatoltve", "lista.hmdl");
+            TestHelper.Uzenetekkel(() => Ablakkal<export_import>(x =>
+            {
+                TestHelper.Vezerlo<TextBox>(x, "txtBxExpImpUtvonal").Text = ki;
+                TestHelper.Vezerlo<TextBox>(x, "txtBxImpFajlHelye").Text = be;
+                TestHelper.Vezerlo<CheckBox>(x, "chkBxExpImpBeallitasok").Checked = true;
+                TestHelper.Vezerlo<Button>(x, "btnOK").PerformClick();
+            }, () => Katt(ablak, "MenuKatalogusImport")), true);
+            Assert.True(File.Exists(be));
+            Assert.Equal(be, files.files.UtoljaraMegnyitott);
+            Assert.Equal("Listázó " + be, ablak.Text);
+            Bezaras(ablak.Close);
+        }
+    }
+}

@@ -177,7 +177,7 @@ namespace Listazo.Tests
 
             // New list: a new catalogue from callenex.hmdl, the open list stays
             string uj = Path.Combine(dir, "uj.hmdl");
-            Assert.Equal(new[] { "" }, TestHelper.Uzenetekkel(() => Fajlvalasztassal(uj, () => Katt(ablak, "uj"))));
+            Assert.Equal(new[] { ": " + lang.nyelvt[150] }, TestHelper.Uzenetekkel(() => Fajlvalasztassal(uj, () => Katt(ablak, "uj"))));
             Assert.Equal("12", Sorok(uj, "SELECT verzio FROM verzio").Rows[0][0]);
             Assert.Equal(masolat, files.files.UtoljaraMegnyitott);
             Bezaras(ablak.Close);

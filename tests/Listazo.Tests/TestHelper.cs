@@ -48,8 +48,11 @@ namespace Listazo.Tests
             return (T)form.GetType().GetField(nev, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(form);
         }
 
-        /// <summary>Closes every message box that opens during a call, and returns their captions.</summary>
-        public static List<string> Uzenetekkel(Action hivas)
+        /// <summary>
+        /// Answers every message box that opens during a call (Yes where it asks, else closes it),
+        /// and returns "caption: text" of each.
+        /// </summary>
+        public static List<string> Uzenetekkel(Action hivas, bool igen = false)
         {
             var szovegek = new List<string>();
             var idozito = new Timer { Interval = 200 };
@@ -58,8 +61,15 @@ namespace Listazo.Tests
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
                     if (f.GetType().Name.Contains("MessageBox"))
                     {
-                        szovegek.Add(f.Text);
-                        f.Close();
+                        // Mono's message box keeps its text in a private field
+                        szovegek.Add(f.Text + ": " + f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f));
+                        // its buttons, in the order of MessageBoxButtons (Yes first)
+                        var gombok = f.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as Button[];
+                        var fajta = f.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f);
+                        if (igen && gombok != null && MessageBoxButtons.YesNo.Equals(fajta))
+                            gombok[0].PerformClick();
+                        else
+                            f.Close();
                     }
             };
             idozito.Start();
