@@ -58,8 +58,11 @@ namespace Listazo.Tests
         {
             bezaras();
             var ures = new Form { ShowInTaskbar = false };
-            ures.Shown += (s, e) => ures.Close();
+            var idozito = new Timer { Interval = 300 };
+            idozito.Tick += (s, e) => ures.Close();
+            idozito.Start();
             ures.ShowDialog();
+            idozito.Stop();
         }
 
         static T M<T>(object f, string nev) { return (T)f.GetType().GetField(nev, Rejtett).GetValue(f); }
