@@ -63,6 +63,56 @@ namespace Listazo.Tests
             Bezaras(ablak.Close);
         }
 
+        [Fact]
+        public void DeleteOneItemInEveryOtherTab()
+        {
+            string dir = ProgramMappa();
+            string lista = Path.Combine(dir, "Listazo.hmdl");
+            File.Copy(Path.Combine(dir, "mpt.hmdl"), lista);
+            Sql(lista, "INSERT INTO zene_EloadoAlbum (eloado, album) VALUES ('Omega', '10000 lépés')");
+            Sql(lista, "INSERT INTO zene_EloadoAlbum_szamok (zene_EloadoAlbum_primaryKey, szam_cime, szam_hossza) VALUES (1, 'Petróleumlámpa', '00:03:10')");
+            Sql(lista, "INSERT INTO zene_EloadoAlbum_szamok (zene_EloadoAlbum_primaryKey, szam_cime, szam_hossza) VALUES (1, 'Tíz év az egy nap', '00:04:00')");
+            Sql(lista, "INSERT INTO zene_Valogatasok (eloado, album, szam_cime, szam_hossza) VALUES ('Illés', 'Best of', 'Little Richard', '00:02:30')");
+            Sql(lista, "INSERT INTO bakelit (eloado, album, szam_cime, szam_hossza, fordulat) VALUES ('LGT', 'Ezek a fiatalok', 'Ezek a fiatalok', '00:03:30', '33')");
+            foreach (string tabla in new[] { "dvd_filmek", "FelnottDVDfilmek", "VHS_filmek" })
+                Sql(lista, "INSERT INTO " + tabla + " (cim, eredeti_cim, nyelv, hossz) VALUES ('Cím', 'Title', 'Magyar', '01:30:00')");
+            Sql(lista, "INSERT INTO dvd_sorozatok (sorozat_cime, resz_cime, nyelv, hossz) VALUES ('Linda', 'A medve', 'Magyar', '00:50:00')");
+            foreach (string tabla in new[] { "progs", "konyv", "Ebooks" })
+                Sql(lista, "INSERT INTO " + tabla + " (cim, tulaj) VALUES ('Valami', 'Éva')");
+            Sql(lista, "CREATE TABLE [Borok] (tabla_sora counter, [Név] string, [Évjárat] string, tulaj string, hely_azon string, kolcson string)");
+            Sql(lista, "INSERT INTO Egyedi_tabla_adatok (tablanev, oszlopok_szama, oszlop_01, oszlop_02) VALUES ('Borok', 2, 'Név', 'Évjárat')");
+            Sql(lista, "INSERT INTO [Borok] ([Név], [Évjárat], tulaj) VALUES ('Kadarka', '2019', 'Éva')");
+            File.WriteAllText(Path.Combine(dir, "settings.ini"), "[Settings]\r\nShowSplashScreen=False\r\nLastFile=" + lista + "\r\n");
+            olvasas ablak = Inditas();
+            var fulek = M<TabControl>(ablak, "tbCtrlOlvasas");
+
+            // an album's track first: only that track goes
+            Esemeny(ablak, "zeneiAlbumListBox1_CellClick", M<DataGridView>(ablak, "zeneiAlbumListBox1"), new DataGridViewCellEventArgs(0, 0));
+            Esemeny(ablak, "zeneiAlbumListBox2_CellClick", M<DataGridView>(ablak, "zeneiAlbumListBox2"), new DataGridViewCellEventArgs(0, 0));
+            Ablakkal<Delete>(d => TestHelper.Vezerlo<Button>(d, "btnIgen").PerformClick(), () => Katt(ablak, "adatTorles"));
+            Assert.Equal(1, Sorok(lista, "SELECT * FROM zene_EloadoAlbum_szamok").Rows.Count);
+            Assert.Equal(1, Sorok(lista, "SELECT * FROM zene_EloadoAlbum").Rows.Count);
+
+            foreach (var t in new[] { Tuple.Create(1, "ValogatasdataGridView", "zene_Valogatasok"), Tuple.Create(2, "dgvFilmek", "dvd_filmek"),
+                Tuple.Create(3, "dgvXXXFilm", "FelnottDVDfilmek"), Tuple.Create(4, "dgvSorozat", "dvd_sorozatok"), Tuple.Create(6, "dgvProgs", "progs"),
+                Tuple.Create(7, "dgvVHS", "VHS_filmek"), Tuple.Create(8, "dgvKonyv", "konyv"), Tuple.Create(9, "dgvEKonyv", "Ebooks"),
+                Tuple.Create(10, "dgvBakelit", "bakelit"), Tuple.Create(11, "dgvEgyedi", "[Borok]") })
+            {
+                fulek.SelectedIndex = t.Item1;
+                if (t.Item1 == 11)
+                    M<ComboBox>(ablak, "cmbBxEgyeniTablaKivalasztasa").Text = "Borok";
+                Application.DoEvents();
+                Esemeny(ablak, t.Item2 + "_CellClick", M<DataGridView>(ablak, t.Item2), new DataGridViewCellEventArgs(0, 0));
+                string feliratok = null;
+                Ablakkal<Delete>(d => { feliratok = TestHelper.Vezerlo<Label>(d, "lblKijelolt").Text; TestHelper.Vezerlo<Button>(d, "btnIgen").PerformClick(); },
+                    () => Katt(ablak, "adatTorles"));
+                Assert.True(Sorok(lista, "SELECT * FROM " + t.Item3).Rows.Count == 0, t.Item3);
+                if (t.Item3 == "bakelit")
+                    Assert.Contains(lang.nyelvt[178] + ": ", feliratok);
+            }
+            Bezaras(ablak.Close);
+        }
+
         static void TemaAdatok(Delete d, string nev)
         {
             TestHelper.Vezerlo<TextBox>(d, "txtBxThemeName").Text = nev;
