@@ -145,12 +145,14 @@ namespace MediaCatalog
                             string cimkenelkul = "";
                             try
                             {
-                                hangsavok = int.Parse(MI.Get(MediaInfoLib.StreamKind.Audio, 0, "ID/String"));
+                                // The numbers of audio and text streams are the General
+                                // stream's counts.
+                                hangsavok = int.Parse(MI.Get(MediaInfoLib.StreamKind.General, 0, "AudioCount"));
                                 // A file with no text stream, or an unparsable value, falls back
                                 // to zero subtitles, and audio data is still filled in.
                                 try
                                 {
-                                    subtitlecounter = int.Parse(MI.Get(MediaInfoLib.StreamKind.Text, 0, "ID/String"));
+                                    subtitlecounter = int.Parse(MI.Get(MediaInfoLib.StreamKind.General, 0, "TextCount"));
                                 }
                                 catch
                                 {
