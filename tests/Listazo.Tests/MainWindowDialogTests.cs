@@ -132,6 +132,10 @@ namespace Listazo.Tests
             {
                 TestHelper.Vezerlo<CheckBox>(s, "chkBxUjAdatAzonosFul").Checked = false;
                 TestHelper.Vezerlo<CheckBox>(s, "chkBxIMDBAfterMediaInfo").Checked = false;
+                TestHelper.Vezerlo<CheckBox>(s, "chkBxSplashScreenShow").Checked = false;
+                // pictures are copied into a folder
+                TestHelper.Vezerlo<RadioButton>(s, "rdBtnKepMasolasa").Checked = true;
+                TestHelper.Vezerlo<TextBox>(s, "txtBxKepMentesiUtvonal").Text = Path.Combine(dir, "kepek") + "/";
                 // window background (first colour target) red, on the appearance tab
                 TestHelper.Vezerlo<TabControl>(s, "tbCtrlSet").SelectedTab = TestHelper.Vezerlo<TabPage>(s, "SetMegjelenes");
                 TestHelper.Vezerlo<ComboBox>(s, "cmbBxNameList").SelectedIndex = 0;
@@ -143,6 +147,9 @@ namespace Listazo.Tests
             Assert.Contains("RecSameTab=False", ini);
             Assert.Contains("IMDBAfterMediaInfo=False", ini);
             Assert.Contains("WinBackColor=-65536", ini);
+            Assert.Contains("ShowSplashScreen=False", ini);
+            Assert.Contains("KepUtvonalTarolasa=False", ini);
+            Assert.Contains("KepMasolasaUtvonalra=" + Path.Combine(dir, "kepek") + "/", ini);
             Assert.Equal(System.Drawing.Color.FromArgb(-65536).ToArgb(), ablak.BackColor.ToArgb());
 
             // the colours in use saved as a theme, and under a chosen file; a saved theme opens
