@@ -259,16 +259,11 @@ namespace MediaCatalog
 
         /// <summary>
         /// A tulajdonos kötelező: a felviteli ablak ebből tudja, hogy ki van-e töltve.
-        /// Bezáráskor az ablak csak elrejtődik, hogy az adatai megmaradjanak.
+        /// A ShowDialog()-gal mutatott ablak bezáráskor nem szabadul fel, így az adatai megmaradnak.
         /// </summary>
         private void OtherDatas_FormClosing(object sender, FormClosingEventArgs e)
         {
             MediaEntryForm.TulajdonosKitoltve = cmbBxOtherTulajdonos.Text != "";
-            if (e.CloseReason == CloseReason.UserClosing)
-            {
-                e.Cancel = true;
-                this.Hide();
-            }
         }
     }
 }

@@ -62,10 +62,22 @@ namespace Listazo.Tests
             MediaEntryForm f = Urlap(true);
             Film(f, "A tanú");
             M<RadioButton>(f, "hdRadioButton").Checked = true;
+            // the "other data" dialog: opened with the form's button, filled, closed with its OK
             OtherDatas egyeb = M<OtherDatas>(f, "EgyebAdatokAblak");
-            egyeb.TulajBeallitas("Kovács Éva");
-            egyeb.RendezoBeallitas("Bacsó Péter");
-            egyeb.PublishedDateBeallitas("1969");
+            var idozito = new Timer { Interval = 200 };
+            idozito.Tick += (s, e) =>
+            {
+                if (!egyeb.Visible) return;
+                idozito.Stop();
+                TestHelper.Vezerlo<ComboBox>(egyeb, "cmbBxOtherTulajdonos").Text = "Kovács Éva";
+                TestHelper.Vezerlo<ComboBox>(egyeb, "cmbBxRendezo").Text = "Bacsó Péter";
+                TestHelper.Vezerlo<NumericUpDown>(egyeb, "nmrcMegjelenes").Value = 1969;
+                TestHelper.Vezerlo<Button>(egyeb, "btnOK").PerformClick();
+            };
+            idozito.Start();
+            M<Button>(f, "btnEgyebAdat").PerformClick();
+            Assert.False(egyeb.Visible);
+            Assert.True(f.Enabled);
             Assert.Empty(TestHelper.Uzenetekkel(() => M<Button>(f, "btnRogzitUjAdat").PerformClick()));
             f.Close();
 
