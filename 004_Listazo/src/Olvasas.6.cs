@@ -19,6 +19,25 @@ namespace Listazo
             return szoveg.Replace("\"", "\"\"");
         }
 
+        /// <summary>
+        /// Egy keresés eredményét köti a táblázathoz. .NET-en az új DataSource megtartja a névben
+        /// egyező oszlopokat, a fejlécükkel és a formátumukkal együtt; a Mono DataGridView-ja újakat
+        /// készít helyettük, ezért a fejléc szövege és a formátum oszlopnév szerint visszakerül.
+        /// </summary>
+        private void KeresesEredmenyKotese(DataGridView tabla, DataTable forras)
+        {
+            var regiOszlopok = new System.Collections.Generic.Dictionary<string, DataGridViewColumn>();
+            foreach (DataGridViewColumn oszlop in tabla.Columns)
+                regiOszlopok[oszlop.Name] = oszlop;
+            tabla.DataSource = forras;
+            foreach (DataGridViewColumn oszlop in tabla.Columns)
+                if (regiOszlopok.ContainsKey(oszlop.Name))
+                {
+                    oszlop.HeaderText = regiOszlopok[oszlop.Name].HeaderText;
+                    oszlop.DefaultCellStyle.Format = regiOszlopok[oszlop.Name].DefaultCellStyle.Format;
+                }
+        }
+
         private void KeresesFilm()
         {
             int eredmeny = 0;
@@ -109,7 +128,7 @@ namespace Listazo
             // rows from an adult table land in the adult grid.
             if (tbCtrlOlvasas.SelectedTab.Name == "Film")
             {
-                dgvFilmek.DataSource = forrastabla;
+                KeresesEredmenyKotese(dgvFilmek, forrastabla);
                 // Binding a DataGridView selects its first cell. Clearing it leaves no row looking
                 // chosen after a search.
                 dgvFilmek.ClearSelection();
@@ -118,7 +137,7 @@ namespace Listazo
             }
             if (tbCtrlOlvasas.SelectedTab.Name == "XXXFilm")
             {
-                dgvXXXFilm.DataSource = forrastabla;
+                KeresesEredmenyKotese(dgvXXXFilm, forrastabla);
                 dgvXXXFilm.ClearSelection();
                 SetCellBackgroundColor(dgvXXXFilm, eredmeny);
             }
@@ -190,7 +209,7 @@ namespace Listazo
             {
                 conn.Fill(forrastabla);
             }
-            dgvSorozat.DataSource = forrastabla;
+            KeresesEredmenyKotese(dgvSorozat, forrastabla);
             dgvSorozat.ClearSelection();
             SetCellBackgroundColor(dgvSorozat, eredmeny);
 
@@ -248,7 +267,7 @@ namespace Listazo
             {
                 conn.Fill(forrastabla);
             }
-            dgvGames.DataSource = forrastabla;
+            KeresesEredmenyKotese(dgvGames, forrastabla);
             dgvGames.ClearSelection();
             SetCellBackgroundColor(dgvGames, eredmeny);
         }
@@ -301,7 +320,7 @@ namespace Listazo
             {
                 conn.Fill(forrastabla);
             }
-            dgvProgs.DataSource = forrastabla;
+            KeresesEredmenyKotese(dgvProgs, forrastabla);
             dgvProgs.ClearSelection();
             SetCellBackgroundColor(dgvProgs, eredmeny);
         }
@@ -367,7 +386,7 @@ namespace Listazo
             }
             // Rebinding to the new table replaces the previous search's rows and columns in this
             // grid.
-            dgvVHS.DataSource = forrastabla;
+            KeresesEredmenyKotese(dgvVHS, forrastabla);
             dgvVHS.ClearSelection();
             SetCellBackgroundColor(dgvVHS, eredmeny);
         }

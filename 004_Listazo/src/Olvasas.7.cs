@@ -86,7 +86,7 @@ namespace Listazo
                 da.Fill(t);
             // ClearSelection after binding keeps the first row from showing as selected before the
             // user clicks.
-            this.dgvKonyv.DataSource = t;
+            KeresesEredmenyKotese(this.dgvKonyv, t);
             this.dgvKonyv.ClearSelection();
             SetCellBackgroundColor(dgvKonyv, ossz);
         }
@@ -150,7 +150,7 @@ namespace Listazo
             da = new OleDbDataAdapter(lsg, counts);
             if (da != null)
                 da.Fill(t);
-            this.dgvEKonyv.DataSource = t;
+            KeresesEredmenyKotese(this.dgvEKonyv, t);
             this.dgvEKonyv.ClearSelection();
             SetCellBackgroundColor(dgvEKonyv, ossz);
         }
@@ -215,7 +215,7 @@ namespace Listazo
             da = new OleDbDataAdapter(lsg, counts);
             if (da != null)
                 da.Fill(t);
-            this.dgvBakelit.DataSource = t;
+            KeresesEredmenyKotese(this.dgvBakelit, t);
             this.dgvBakelit.ClearSelection();
             SetCellBackgroundColor(dgvBakelit, ossz);
         }
@@ -266,7 +266,7 @@ namespace Listazo
                 if (da != null)
                     da.Fill(t);
 
-                this.dgvEgyedi.DataSource = t;
+                KeresesEredmenyKotese(this.dgvEgyedi, t);
                 this.dgvEgyedi.ClearSelection();
                 SetCellBackgroundColor(dgvEgyedi, ossz);
             }

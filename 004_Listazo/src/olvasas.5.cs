@@ -533,7 +533,7 @@ namespace Listazo
                 oda.Fill(tablebiztonsagi);
             }
 
-            ValogatasdataGridView.DataSource = tablebiztonsagi;
+            KeresesEredmenyKotese(ValogatasdataGridView, tablebiztonsagi);
 
 
             ValogatasdataGridView.ClearSelection();

@@ -293,6 +293,9 @@ namespace Listazo.Tests
             var kereso = M<ToolStripTextBox>(ablak, "txtBxKeresoMezo");
             kereso.Text = "felújított";
             Assert.Equal(1, racs.Rows.Count);
+            // the grid keeps its headers and time format after a search
+            Assert.Equal(lang.nyelvt[77], racs.Columns[0].HeaderText);
+            Assert.Equal("HH:mm:ss", racs.Columns["hossz"].DefaultCellStyle.Format);
             kereso.Text = "Szindbád";
             Assert.Equal(0, racs.Rows.Count);
             var oszlop = M<ToolStripComboBox>(ablak, "cmbBxKeresesOszlopban");
