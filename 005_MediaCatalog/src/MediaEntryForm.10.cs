@@ -164,11 +164,10 @@ namespace MediaCatalog
                                 {
                                     csatornaszam = int.Parse(MI.Get(MediaInfoLib.StreamKind.Audio, count, "Channel(s)"));
                                     album = MI.Get(MediaInfoLib.StreamKind.Audio, count, "Language");
-                                    // Each entry is the first stream's format, "/", that stream's
-                                    // channel count, a space and the upper-cased language. For
-                                    // example, "AC-3", 6 and "en" give "AC-3/6 EN". The format of
-                                    // stream 0 is used for every track.
-                                    audios[count] = hang + "/" + csatornaszam + " " + album.ToUpper();
+                                    // Each entry is the stream's own format, "/", its channel
+                                    // count, a space and the upper-cased language. For example,
+                                    // "AC-3", 6 and "en" give "AC-3/6 EN".
+                                    audios[count] = MI.Get(MediaInfoLib.StreamKind.Audio, count, "Format/String") + "/" + csatornaszam + " " + album.ToUpper();
                                 }
 
                                 for (int count = 0; count < subtitlecounter; count++)

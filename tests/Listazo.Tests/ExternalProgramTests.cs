@@ -41,8 +41,9 @@ namespace Listazo.Tests
             string dal = Path.Combine(dir, "dal.mp3"), film = Path.Combine(dir, "film.mkv"), felirat = Path.Combine(dir, "f.srt");
             File.WriteAllText(felirat, "1\n00:00:00,000 --> 00:00:01,000\nHello\n");
             Futtat("ffmpeg", "-v error -y -f lavfi -i sine=frequency=440:duration=2 -metadata artist=Omega -metadata \"album=10000 lépés\" -metadata title=Petróleumlámpa -metadata genre=Rock -b:a 192k \"" + dal + "\"");
-            Futtat("ffmpeg", "-v error -y -f lavfi -i testsrc=size=320x240:rate=10:duration=2 -f lavfi -i sine=duration=2 -i \"" + felirat
-                + "\" -map 0 -map 1 -map 2 -c:v mpeg4 -c:a aac -c:s srt -metadata:s:a:0 language=hun -metadata:s:s:0 language=eng \"" + film + "\"");
+            // two audio streams of different formats: AAC stereo Hungarian and AC-3 5.1 English
+            Futtat("ffmpeg", "-v error -y -f lavfi -i testsrc=size=320x240:rate=10:duration=2 -f lavfi -i sine=duration=2 -f lavfi -i sine=duration=2 -i \"" + felirat
+                + "\" -map 0 -map 1 -map 2 -map 3 -c:v mpeg4 -c:a:0 aac -ac:a:0 2 -c:a:1 ac3 -ac:a:1 6 -c:s srt -metadata:s:a:0 language=hun -metadata:s:a:1 language=eng -metadata:s:s:0 language=eng \"" + film + "\"");
             MediaEntryForm f = UjAdatUrlap(dir);
             var fulek = TestHelper.Vezerlo<TabControl>(f, "tbCtrlFelvitel");
 
@@ -60,10 +61,10 @@ namespace Listazo.Tests
                 new[] { "upSori", "cmbBxSoriCime", "lstBxSoriHang", "lstBxSoriFelirat" } })
             {
                 fulek.SelectTab(t[0]);
-                // one audio and one subtitle stream: counted from the General stream
+                // two audio streams and one subtitle stream: counted from the General stream
                 Assert.Empty(TestHelper.Uzenetekkel(() => Fajlvalasztassal(film, () => TestHelper.Vezerlo<Button>(f, "btnMediaInfo").PerformClick())));
                 Assert.Equal("film", TestHelper.Vezerlo<ComboBox>(f, t[1]).Text);
-                Assert.Equal(new object[] { "AAC LC/1 HU" }, TestHelper.Vezerlo<ListBox>(f, t[2]).Items.Cast<object>().ToArray());
+                Assert.Equal(new object[] { "AAC LC/2 HU", "AC-3/6 EN" }, TestHelper.Vezerlo<ListBox>(f, t[2]).Items.Cast<object>().ToArray());
                 Assert.Equal(new object[] { "English" }, TestHelper.Vezerlo<ListBox>(f, t[3]).Items.Cast<object>().ToArray());
                 var egyeb = TestHelper.Vezerlo<OtherDatas>(f, "EgyebAdatokAblak");
                 Assert.Equal("320x240", TestHelper.Vezerlo<ComboBox>(egyeb, "cmbBxFelbontas").Text);
