@@ -20,9 +20,9 @@ namespace Listazo
         }
 
         /// <summary>
-        /// Egy keresés eredményét köti a táblázathoz. .NET-en az új DataSource megtartja a névben
-        /// egyező oszlopokat, a fejlécükkel és a formátumukkal együtt; a Mono DataGridView-ja újakat
-        /// készít helyettük, ezért a fejléc szövege és a formátum oszlopnév szerint visszakerül.
+        /// Binds a search result to a grid. On .NET a new DataSource keeps the bound columns whose
+        /// names match, with their header texts and formats; Mono's DataGridView makes new columns
+        /// instead, so each kept column's header text and format are put back by column name.
         /// </summary>
         private void KeresesEredmenyKotese(DataGridView tabla, DataTable forras)
         {
@@ -384,8 +384,8 @@ namespace Listazo
             {
                 conn.Fill(forrastabla);
             }
-            // Rebinding to the new table replaces the previous search's rows and columns in this
-            // grid.
+            // Rebinding to the new table replaces the previous search's rows in this grid; the
+            // columns keep their header texts and formats.
             KeresesEredmenyKotese(dgvVHS, forrastabla);
             dgvVHS.ClearSelection();
             SetCellBackgroundColor(dgvVHS, eredmeny);

@@ -63,20 +63,14 @@ namespace Listazo.Tests
             Film(f, "A tanú");
             M<RadioButton>(f, "hdRadioButton").Checked = true;
             // the "other data" dialog: opened with the form's button, filled, closed with its OK
-            OtherDatas egyeb = M<OtherDatas>(f, "EgyebAdatokAblak");
-            var idozito = new Timer { Interval = 200 };
-            idozito.Tick += (s, e) =>
+            MainWindowTests.Ablakkal<OtherDatas>(egyeb =>
             {
-                if (!egyeb.Visible) return;
-                idozito.Stop();
                 TestHelper.Vezerlo<ComboBox>(egyeb, "cmbBxOtherTulajdonos").Text = "Kovács Éva";
                 TestHelper.Vezerlo<ComboBox>(egyeb, "cmbBxRendezo").Text = "Bacsó Péter";
                 TestHelper.Vezerlo<NumericUpDown>(egyeb, "nmrcMegjelenes").Value = 1969;
                 TestHelper.Vezerlo<Button>(egyeb, "btnOK").PerformClick();
-            };
-            idozito.Start();
-            M<Button>(f, "btnEgyebAdat").PerformClick();
-            Assert.False(egyeb.Visible);
+            }, () => M<Button>(f, "btnEgyebAdat").PerformClick());
+            Assert.False(M<OtherDatas>(f, "EgyebAdatokAblak").Visible);
             Assert.True(f.Enabled);
             Assert.Empty(TestHelper.Uzenetekkel(() => M<Button>(f, "btnRogzitUjAdat").PerformClick()));
             f.Close();

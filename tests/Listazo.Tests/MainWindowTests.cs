@@ -70,7 +70,7 @@ namespace Listazo.Tests
         static void Katt(object f, string menu) { M<ToolStripItem>(f, menu).PerformClick(); }
 
         /// <summary>Runs a call that opens a modal window of type T and lets kezelo work it.</summary>
-        static void Ablakkal<T>(Action<T> kezelo, Action hivas) where T : Form
+        internal static void Ablakkal<T>(Action<T> kezelo, Action hivas) where T : Form
         {
             bool kesz = false;
             var idozito = new Timer { Interval = 150 };
