@@ -991,8 +991,11 @@ namespace Listazo
                         tempTextBxForeColor = txtBxTextBox.ForeColor.ToArgb().ToString();
                         break;
                     case 19:
-                        txtBxDataError.BackColor = Color.FromName(tempColor);
-                        tempErrorColor = txtBxDataError.BackColor.ToArgb().ToString();
+                        if (tempColor != "Transparent")
+                        {
+                            txtBxDataError.BackColor = Color.FromName(tempColor);
+                            tempErrorColor = txtBxDataError.BackColor.ToArgb().ToString();
+                        }
                         break;
                 }
             }
