@@ -408,7 +408,7 @@ namespace Listazo {
                 }
                 if (files.files.MenuBackColor != "") {
                     lang.BackColor = Color.FromArgb(Int32.Parse(files.files.MenuBackColor));
-                    lang.ForeColor = Color.FromArgb(Int32.Parse(files.files.MenuBackColor));
+                    lang.ForeColor = Color.FromArgb(Int32.Parse(files.files.MenuForeColor));
                 }
             }
         }
@@ -600,6 +600,8 @@ namespace Listazo {
                 // Int16.Parse throws for counts above 32767.
                 osszesFolyamat = Int16.Parse(Reader.GetValue(listaMennyisgeIndex).ToString());
             }
+            Reader.Close();
+            listaSzamlalas.Dispose();
             lbltalalat_van.Text = osszesFolyamat + " " + lang.nyelvt[16];
             return (osszesFolyamat);
         }

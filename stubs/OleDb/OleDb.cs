@@ -155,6 +155,11 @@ namespace System.Data.OleDb
             return sorok;
         }
 
+        /// <summary>The command holds nothing of its own: the SQLite commands end with each call.</summary>
+        public void Dispose()
+        {
+        }
+
         SqliteCommand SqliteParancs(string utasitas)
         {
             if (Connection == null || !Connection.Nyitva)
@@ -178,6 +183,12 @@ namespace System.Data.OleDb
         public bool Read()
         {
             return olvaso.Read();
+        }
+
+        /// <summary>Ends the reader, so the connection is free for the next command.</summary>
+        public void Close()
+        {
+            olvaso.Dispose();
         }
 
         /// <summary>The column's index, regardless of case; an unknown name throws.</summary>
