@@ -546,8 +546,8 @@ namespace Listazo
 				kivalasztottDGW = "szamok";
 				EloadoAlbumKeresesPk = zeneiAlbumListBox2.Rows[e.RowIndex].Cells["szam_cime"].Value.ToString();
 				kijeloltAdatok[0] = EloadoAlbumKeresesPk;
-				Plusz = zeneiAlbumListBox2.Rows[e.RowIndex].Cells["szam_hossza"].Value.ToString();
-				Plusz = Plusz.Remove(0, 13);
+				object hosszErtek = zeneiAlbumListBox2.Rows[e.RowIndex].Cells["szam_hossza"].Value;
+				Plusz = hosszErtek is DateTime ? ((DateTime)hosszErtek).ToString("HH:mm:ss") : hosszErtek.ToString();
 				Plusz = Plusz.Replace(" ", "0");
 				kijeloltAdatok[1] = Plusz;
 				Plusz = zeneiAlbumListBox2.Rows[e.RowIndex].Cells["meret"].Value.ToString();
