@@ -540,6 +540,7 @@ namespace Listazo
                 if (int_Trsnevu != 0) Trs = select_picEgyik_reader.GetValue(int_Trsnevu).ToString();
                 if (int_Cuatronevu != 0) Cuatro = select_picEgyik_reader.GetValue(int_Cuatronevu).ToString();
             }
+            select_picEgyik_reader.Close();
             // An empty path means the slot holds no image, so no file call is made for it.
             // File.Delete does not throw when the file does not exist.
             if (Egyik != "")
@@ -579,6 +580,7 @@ namespace Listazo
                 {
                     val = select_reader.GetValue(i_id).ToString();
                 }
+                select_reader.Close();
                 // The track rows are deleted before the album row, so no tracks are left pointing
                 // at a removed album.
                 OleDbCommand delete_szamok_commando = new OleDbCommand("delete from zene_EloadoAlbum_szamok where zene_EloadoAlbum_primaryKey = " + val, counts);
