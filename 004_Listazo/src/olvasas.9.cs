@@ -92,8 +92,10 @@ namespace Listazo
         {
             string konvertaltIdo = "";
 
+            if (string.IsNullOrEmpty(kapottIdo)) return konvertaltIdo;
+
             int indexPoz = kapottIdo.IndexOf(":");
-            kapottIdo = kapottIdo.Remove(0, indexPoz - 2);
+            kapottIdo = kapottIdo.Remove(0, Math.Max(0, indexPoz - 2));
 
             if (kapottIdo[0].ToString() == " ")
             {
