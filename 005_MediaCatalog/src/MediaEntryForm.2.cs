@@ -329,8 +329,8 @@ namespace MediaCatalog
 		{
 			int kulcs = 0, elem = 0;
 			OleDbCommand kulcskereso = new OleDbCommand(lekerdezes, Felvitel);
-			// The reader is never closed here, so it stays open on Felvitel after the method
-			// returns; the next command on the same connection can fail while it is still open.
+			// The reader is closed before the method returns, so Felvitel is free for the next
+			// command on the same connection.
 			OleDbDataReader eredmeny = kulcskereso.ExecuteReader();
 			elem = eredmeny.GetOrdinal("kulcs");
 			while (eredmeny.Read())
@@ -342,6 +342,7 @@ namespace MediaCatalog
 				// throw.
 				kulcs = int.Parse(eredmeny.GetValue(elem).ToString());
 			}
+			eredmeny.Close();
 			return kulcs;
 		}
 
