@@ -109,7 +109,7 @@ namespace MediaCatalog
                                         // The copy is named "performer - title - original file
                                         // name" inside the albums folder, for example "A - B -
                                         // front.jpg".
-                                        destinationPath = destinationPath + "albums\\" + cmbBxAlbumZenekarNeve.Text + " - " + cmbBxAlbumCime.Text + " - " + fileName;
+                                        destinationPath = destinationPath + "albums\\" + FajlNevTisztitas(cmbBxAlbumZenekarNeve.Text) + " - " + FajlNevTisztitas(cmbBxAlbumCime.Text) + " - " + fileName;
                                         if (!File.Exists(destinationPath))
                                             File.Copy(OtherDatas.KepUtvonala, destinationPath);
                                         else
@@ -374,6 +374,8 @@ namespace MediaCatalog
                         }
                     }
                 }
+                if (!NincsHianyzoAdat)
+                    return;
                 // After a save the track fields are cleared; the "same" check boxes keep
                 // performer, title and disc settings for the next track.
                 cmbBxAlbumSzamCime.Text = "";
@@ -708,6 +710,17 @@ namespace MediaCatalog
         private static void ParameterHozzaadas(OleDbCommand command, object value)
         {
             command.Parameters.AddWithValue("?", string.Concat(value));
+        }
+
+        /// <summary>
+        /// Replaces each character that is not allowed in a file name with '_'. The length stays
+        /// the same, so a stored picture's old title prefix can still be cut by its length.
+        /// </summary>
+        private static string FajlNevTisztitas(string nev)
+        {
+            foreach (char c in Path.GetInvalidFileNameChars())
+                nev = nev.Replace(c, '_');
+            return nev;
         }
     }
 }
