@@ -172,7 +172,7 @@ namespace MediaCatalog {
                                     String OriginalFileName = Path.GetFileName(OtherDatas.KepUtvonala);
                                     if (!Directory.Exists(KepUtvonalaAhoova + tablanev + "\\"))
                                         Directory.CreateDirectory(KepUtvonalaAhoova + tablanev + "\\");
-                                    KepUtvonalaAhoova = KepUtvonalaAhoova + tablanev + "\\" + dvdTitleBox.Text + " - " + cmbBxDVDEredetiCime.Text + " - " + OriginalFileName;
+                                    KepUtvonalaAhoova = KepUtvonalaAhoova + tablanev + "\\" + FajlNevTisztitas(dvdTitleBox.Text + " - " + cmbBxDVDEredetiCime.Text + " - ") + OriginalFileName;
                                     if (!File.Exists(KepUtvonalaAhoova))
                                         File.Copy(OtherDatas.KepUtvonala, KepUtvonalaAhoova);
                                     else
@@ -627,7 +627,7 @@ namespace MediaCatalog {
                                         Directory.CreateDirectory(KepUtvonalaAhoova + tablanev + "\\");
                                     // The name prefix uses the adult title fields. The rename
                                     // branch of the update depends on this prefix.
-                                    KepUtvonalaAhoova = KepUtvonalaAhoova + tablanev + "\\" + cmbBxXXXCime.Text + " - " + cmbBxXXXEredetiCime.Text + " - " + OriginalFileName;
+                                    KepUtvonalaAhoova = KepUtvonalaAhoova + tablanev + "\\" + FajlNevTisztitas(cmbBxXXXCime.Text + " - " + cmbBxXXXEredetiCime.Text + " - ") + OriginalFileName;
                                     if ( !File.Exists(KepUtvonalaAhoova))
                                         File.Copy(OtherDatas.KepUtvonala, KepUtvonalaAhoova);
                                     else
