@@ -895,6 +895,8 @@ namespace MediaCatalog
             }
             else
                 MessageBox.Show(Listazo.lang.nyelvt[158] + ": " + HianyzoAdatok, Listazo.lang.nyelvt[158] + "!");
+            if (!NincsHianyzoAdat)
+                cmbBxGameNev.Text = nev;
         }
     }
 }
