@@ -30,6 +30,15 @@ namespace MediaCatalog
                 // more for the restored tab.
                 tbCtrlFelvitel.SelectTab(files.files.AktivLap);
 
+                // A nested run closes the connection when it ends, so it is opened again here.
+                try
+                {
+                    Felvitel.Open();
+                }
+                catch
+                {
+                }
+
                 // ComboBoxFeltoltes is recomputed on every tab change, so a value left over from
                 // the previous change never carries over.
                 if (files.files.comboBoxSzerkesztesFeltoltes)
