@@ -228,7 +228,7 @@ namespace MediaCatalog
                                         // copied in fresh.
                                         if (destinationPath + "albums\\" != DirectoryWithoutFile)
                                         {
-                                            destinationPath = destinationPath + "albums\\" + cmbBxAlbumZenekarNeve.Text + " - " + cmbBxAlbumCime.Text + " - " + fileName;
+                                            destinationPath = destinationPath + "albums\\" + FajlNevTisztitas(cmbBxAlbumZenekarNeve.Text + " - " + cmbBxAlbumCime.Text + " - ") + fileName;
                                             if (File.Exists(destinationPath))
                                             {
                                                 if (System.Windows.Forms.MessageBox.Show(Listazo.lang.nyelvt[148] + "\n" + destinationPath, Listazo.lang.nyelvt[149], MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -263,7 +263,7 @@ namespace MediaCatalog
                                                 // - B - " gives "front.jpg", which gets the new
                                                 // prefix.
                                                 fileName = fileName.Remove(0, str2.Length);
-                                                destinationPath = destinationPath + "albums\\" + cmbBxAlbumZenekarNeve.Text + " - " + cmbBxAlbumCime.Text + " - " + fileName;
+                                                destinationPath = destinationPath + "albums\\" + FajlNevTisztitas(cmbBxAlbumZenekarNeve.Text + " - " + cmbBxAlbumCime.Text + " - ") + fileName;
                                                 if (File.Exists(destinationPath))
                                                 {
                                                     if (System.Windows.Forms.MessageBox.Show(Listazo.lang.nyelvt[148] + "\n" + destinationPath, Listazo.lang.nyelvt[149], MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -480,7 +480,7 @@ namespace MediaCatalog
                                     Directory.CreateDirectory(destinationPath + "Various Artists\\");
                                 // Compilation pictures go into the "Various Artists" folder with
                                 // the same "performer - title - file" naming as albums.
-                                destinationPath = destinationPath + "Various Artists\\" + cmbBxValogatasZenekarNeve.Text + " - " + cmbBxValogatasAlbumCim.Text + " - " + fileName;
+                                destinationPath = destinationPath + "Various Artists\\" + FajlNevTisztitas(cmbBxValogatasZenekarNeve.Text + " - " + cmbBxValogatasAlbumCim.Text + " - ") + fileName;
                                 if (!File.Exists(destinationPath))
                                     File.Copy(OtherDatas.KepUtvonala, destinationPath);
                                 else
@@ -582,7 +582,7 @@ namespace MediaCatalog
                                     Directory.CreateDirectory(destinationPath + "Various Artists\\");
                                 if ((destinationPath + "Various Artists\\") != str7)
                                 {
-                                    destinationPath = destinationPath + "Various Artists\\" + cmbBxValogatasZenekarNeve.Text + " - " + cmbBxValogatasAlbumCim.Text + " - " + fileName;
+                                    destinationPath = destinationPath + "Various Artists\\" + FajlNevTisztitas(cmbBxValogatasZenekarNeve.Text + " - " + cmbBxValogatasAlbumCim.Text + " - ") + fileName;
                                     if (File.Exists(destinationPath))
                                     {
                                         if (System.Windows.Forms.MessageBox.Show(Listazo.lang.nyelvt[148] + "\n" + destinationPath, Listazo.lang.nyelvt[149], MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -610,7 +610,7 @@ namespace MediaCatalog
                                         // adding the new one; unlike the album branch the file is
                                         // moved, so no stale copy stays behind.
                                         fileName = fileName.Remove(0, str6.Length);
-                                        destinationPath = destinationPath + "Various Artists\\" + cmbBxValogatasZenekarNeve.Text + " - " + cmbBxValogatasAlbumCim.Text + " - " + fileName;
+                                        destinationPath = destinationPath + "Various Artists\\" + FajlNevTisztitas(cmbBxValogatasZenekarNeve.Text + " - " + cmbBxValogatasAlbumCim.Text + " - ") + fileName;
                                         if (File.Exists(destinationPath)){
                                             if (System.Windows.Forms.MessageBox.Show(Listazo.lang.nyelvt[245] + "\n" + destinationPath, Listazo.lang.nyelvt[149], MessageBoxButtons.YesNo) == DialogResult.Yes)
                                             {

@@ -296,7 +296,7 @@ namespace MediaCatalog {
                                     // is renamed only if the title prefix has changed.
                                     if (KepUtvonalaAhoova + tablanev + "\\" != OriginalPath)
                                     {
-                                        KepUtvonalaAhoova = KepUtvonalaAhoova + tablanev + "\\" + dvdTitleBox.Text + " - " + cmbBxDVDEredetiCime.Text + " - " + OriginalFileName;
+                                        KepUtvonalaAhoova = KepUtvonalaAhoova + tablanev + "\\" + FajlNevTisztitas(dvdTitleBox.Text + " - " + cmbBxDVDEredetiCime.Text + " - ") + OriginalFileName;
                                         if (File.Exists(KepUtvonalaAhoova))
                                         {
                                             if (MessageBox.Show(lang.nyelvt[148] + "\n" + KepUtvonalaAhoova, lang.nyelvt[149],
@@ -341,7 +341,7 @@ namespace MediaCatalog {
                                             // It assumes the file name really starts with the old
                                             // prefix.
                                             OriginalFileName = OriginalFileName.Remove(0, (EredetiKezdo.Length));
-                                            KepUtvonalaAhoova = KepUtvonalaAhoova + tablanev + "\\" + dvdTitleBox.Text + " - " + cmbBxDVDEredetiCime.Text + " - " + OriginalFileName;
+                                            KepUtvonalaAhoova = KepUtvonalaAhoova + tablanev + "\\" + FajlNevTisztitas(dvdTitleBox.Text + " - " + cmbBxDVDEredetiCime.Text + " - ") + OriginalFileName;
                                             if (File.Exists(KepUtvonalaAhoova))
                                             {
                                                 if (MessageBox.Show(lang.nyelvt[245] + "\n" + KepUtvonalaAhoova, lang.nyelvt[149],
@@ -738,7 +738,7 @@ namespace MediaCatalog {
                                     // renamed when the title prefix has changed.
                                     if ( KepUtvonalaAhoova + tablanev + "\\" != OriginalPath)
                                     {
-                                        KepUtvonalaAhoova = KepUtvonalaAhoova + tablanev + "\\" + cmbBxXXXCime.Text + " - " + cmbBxXXXEredetiCime.Text + " - " + OriginalFileName;
+                                        KepUtvonalaAhoova = KepUtvonalaAhoova + tablanev + "\\" + FajlNevTisztitas(cmbBxXXXCime.Text + " - " + cmbBxXXXEredetiCime.Text + " - ") + OriginalFileName;
                                         if ( File.Exists ( KepUtvonalaAhoova))
                                         {
                                             if (MessageBox.Show(lang.nyelvt[148] + "\n" + KepUtvonalaAhoova, lang.nyelvt[149],
@@ -772,7 +772,7 @@ namespace MediaCatalog {
                                             // example, "X - Y - 1.jpg" with the 8 character prefix
                                             // "X - Y - " leaves "1.jpg".
                                             OriginalFileName = OriginalFileName.Remove ( 0, (EredetiKezdo.Length));
-                                            KepUtvonalaAhoova = KepUtvonalaAhoova + tablanev + "\\" + cmbBxXXXCime.Text + " - " + cmbBxXXXEredetiCime.Text + " - " + OriginalFileName;
+                                            KepUtvonalaAhoova = KepUtvonalaAhoova + tablanev + "\\" + FajlNevTisztitas(cmbBxXXXCime.Text + " - " + cmbBxXXXEredetiCime.Text + " - ") + OriginalFileName;
                                             if ( File.Exists ( KepUtvonalaAhoova))
                                             {
                                                 if (MessageBox.Show (lang.nyelvt[245] + "\n" + KepUtvonalaAhoova, lang.nyelvt[149],

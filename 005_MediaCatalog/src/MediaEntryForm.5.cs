@@ -197,7 +197,7 @@ namespace MediaCatalog
                                     if (!Directory.Exists(kepmasolasautvonalra + sori_tabla_neve + @"\"))
                                         Directory.CreateDirectory(kepmasolasautvonalra + sori_tabla_neve + @"\");
 
-                                    kepmasolasautvonalra = kepmasolasautvonalra + sori_tabla_neve + @"\" + cmbBxSoriCime.Text + " - " + cmbBxSoriReszCime.Text + " - " + Filenev;
+                                    kepmasolasautvonalra = kepmasolasautvonalra + sori_tabla_neve + @"\" + FajlNevTisztitas(cmbBxSoriCime.Text + " - " + cmbBxSoriReszCime.Text + " - ") + Filenev;
                                     if (!File.Exists(kepmasolasautvonalra))
                                         File.Copy(OtherDatas.KepUtvonala, kepmasolasautvonalra);
                                     else
@@ -347,7 +347,7 @@ namespace MediaCatalog
                                         // it is already a library file and may only need renaming.
                                         if (kepmasolasautvonalra + sori_tabla_neve + @"\" != Route)
                                         {
-                                            kepmasolasautvonalra = kepmasolasautvonalra + sori_tabla_neve + @"\" + cmbBxSoriCime.Text + " - " + cmbBxSoriReszCime.Text + " - " + Filenev;
+                                            kepmasolasautvonalra = kepmasolasautvonalra + sori_tabla_neve + @"\" + FajlNevTisztitas(cmbBxSoriCime.Text + " - " + cmbBxSoriReszCime.Text + " - ") + Filenev;
                                             if (File.Exists(kepmasolasautvonalra))
                                             {
                                                 if (MessageBox.Show(Listazo.lang.nyelvt[148] + "\n" + kepmasolasautvonalra, Listazo.lang.nyelvt[149], MessageBoxButtons.YesNo) == System.Windows.Forms.DialogResult.Yes)
@@ -393,7 +393,7 @@ namespace MediaCatalog
                                                 // "Old - E1 - " (11 characters), "Old - E1 - a.jpg"
                                                 // becomes "a.jpg", which then gets the new prefix.
                                                 Filenev = Filenev.Remove(0, kettőtpontolegyben.Length);
-                                                kepmasolasautvonalra = kepmasolasautvonalra + sori_tabla_neve + @"\" + cmbBxSoriCime.Text + " - " + cmbBxSoriReszCime.Text + " - " + Filenev;
+                                                kepmasolasautvonalra = kepmasolasautvonalra + sori_tabla_neve + @"\" + FajlNevTisztitas(cmbBxSoriCime.Text + " - " + cmbBxSoriReszCime.Text + " - ") + Filenev;
 
                                                 if (File.Exists(kepmasolasautvonalra))
                                                 {
@@ -632,7 +632,7 @@ namespace MediaCatalog
                                     if (!Directory.Exists(kepmasolasautvonalra + @"games\"))
                                         Directory.CreateDirectory(kepmasolasautvonalra + @"games\");
 
-                                    kepmasolasautvonalra = kepmasolasautvonalra + @"games\" + cmbBxGameNev.Text + " - " + Filenev;
+                                    kepmasolasautvonalra = kepmasolasautvonalra + @"games\" + FajlNevTisztitas(cmbBxGameNev.Text + " - ") + Filenev;
                                     if (!File.Exists(kepmasolasautvonalra))
                                         File.Copy(OtherDatas.KepUtvonala, kepmasolasautvonalra);
                                     else
@@ -748,7 +748,7 @@ namespace MediaCatalog
 
                                         if (kepmasolasautvonalra + @"games\" != Route)
                                         {
-                                            kepmasolasautvonalra = kepmasolasautvonalra + @"games\" + cmbBxGameNev.Text + " - " + Filenev;
+                                            kepmasolasautvonalra = kepmasolasautvonalra + @"games\" + FajlNevTisztitas(cmbBxGameNev.Text + " - ") + Filenev;
                                             if (File.Exists(kepmasolasautvonalra))
                                             {
 
@@ -780,7 +780,7 @@ namespace MediaCatalog
                                             else
                                             {
                                                 Filenev = Filenev.Remove(0, kettőtpontolegyben.Length);
-                                                kepmasolasautvonalra = kepmasolasautvonalra + @"games\" + cmbBxGameNev.Text + " - " + Filenev;
+                                                kepmasolasautvonalra = kepmasolasautvonalra + @"games\" + FajlNevTisztitas(cmbBxGameNev.Text + " - ") + Filenev;
 
                                                 if (File.Exists(kepmasolasautvonalra))
                                                 {

@@ -67,7 +67,7 @@ namespace MediaCatalog
 										// is why it is reset to the base at the end of every
 										// iteration; without the reset, the next picture's path
 										// would stack onto this one.
-										KepMasolasUtvonalStr += "Progs\\" + cmbBxPrgNev.Text + " - " + NevCsakKep;
+										KepMasolasUtvonalStr += "Progs\\" + FajlNevTisztitas(cmbBxPrgNev.Text + " - ") + NevCsakKep;
 
 										if (!System.IO.File.Exists(KepMasolasUtvonalStr)) {
 											System.IO.File.Copy(OtherDatas.KepUtvonala, KepMasolasUtvonalStr);
@@ -173,7 +173,7 @@ namespace MediaCatalog
 										// Ha a kettő mappa megegyezik akkor nem masolja tovabb
 										if (KepMasolasUtvonalStr + "Progs\\" != KepKonyvtara) {
 
-											KepMasolasUtvonalStr += "Progs\\" + cmbBxPrgNev.Text + " - " + NevCsakKep;
+											KepMasolasUtvonalStr += "Progs\\" + FajlNevTisztitas(cmbBxPrgNev.Text + " - ") + NevCsakKep;
 											
 										
 											if (System.IO.File.Exists(KepMasolasUtvonalStr)) {
@@ -211,7 +211,7 @@ namespace MediaCatalog
 												// reports it.
 												NevCsakKep = NevCsakKep.Remove(0, OrgProgNev.Length);
 												
-												KepMasolasUtvonalStr += "Progs\\" + cmbBxPrgNev.Text + " - " + NevCsakKep;
+												KepMasolasUtvonalStr += "Progs\\" + FajlNevTisztitas(cmbBxPrgNev.Text + " - ") + NevCsakKep;
 												if (System.IO.File.Exists(KepMasolasUtvonalStr)) {
 													if (MessageBox.Show (Listazo.lang.nyelvt[245]+"\n"+KepMasolasUtvonalStr, 
 													                     Listazo.lang.nyelvt[149], 
@@ -402,7 +402,7 @@ namespace MediaCatalog
 									
 										// VHS picture names carry both the title and the original
 										// title, so the rename logic below strips both.
-										KepMasolasUtvonalStr += "VHS\\" + cmbBxVHSCim.Text + " - " + cmbBxVHSEredetiCim.Text  + " - " + NevCsakKep;
+										KepMasolasUtvonalStr += "VHS\\" + FajlNevTisztitas(cmbBxVHSCim.Text + " - " + cmbBxVHSEredetiCim.Text  + " - ") + NevCsakKep;
 
 										if (!System.IO.File.Exists(KepMasolasUtvonalStr)) {
 											System.IO.File.Copy(OtherDatas.KepUtvonala, KepMasolasUtvonalStr);
@@ -501,7 +501,7 @@ namespace MediaCatalog
 										// Ha a kettő mappa megegyezik akkor nem masolja tovabb
 										if (KepMasolasUtvonalStr + "VHS\\" != KepKonyvtara) {
 
-											KepMasolasUtvonalStr += "VHS\\" + cmbBxVHSCim.Text + " - " + cmbBxVHSEredetiCim.Text  + " - " + NevCsakKep;
+											KepMasolasUtvonalStr += "VHS\\" + FajlNevTisztitas(cmbBxVHSCim.Text + " - " + cmbBxVHSEredetiCim.Text  + " - ") + NevCsakKep;
 											
 										
 											if (System.IO.File.Exists(KepMasolasUtvonalStr)) {
@@ -530,7 +530,7 @@ namespace MediaCatalog
 												// c.jpg" becomes "c.jpg".
 												NevCsakKep = NevCsakKep.Remove(0, OrgProgNev.Length);
 												
-												KepMasolasUtvonalStr += "VHS\\" + cmbBxVHSCim.Text + " - " + cmbBxVHSEredetiCim.Text  + " - " + NevCsakKep;
+												KepMasolasUtvonalStr += "VHS\\" + FajlNevTisztitas(cmbBxVHSCim.Text + " - " + cmbBxVHSEredetiCim.Text  + " - ") + NevCsakKep;
 												if (System.IO.File.Exists(KepMasolasUtvonalStr)) {
 													if (MessageBox.Show (Listazo.lang.nyelvt[245]+"\n"+KepMasolasUtvonalStr, Listazo.lang.nyelvt[149], MessageBoxButtons.YesNo) == DialogResult.Yes) {
 														System.IO.File.Delete(KepMasolasUtvonalStr);

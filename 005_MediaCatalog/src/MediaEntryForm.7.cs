@@ -167,7 +167,7 @@ namespace MediaCatalog
                                     // rather than copied again.
                                     if (KepUtvonalMasolasahoz + "Books\\" != kep_nev2)
                                     {
-                                        KepUtvonalMasolasahoz = KepUtvonalMasolasahoz + "Books\\" + cmbBxBookIro.Text + " - " + cmbBxBookCim.Text + " - " + kep_nev;
+                                        KepUtvonalMasolasahoz = KepUtvonalMasolasahoz + "Books\\" + FajlNevTisztitas(cmbBxBookIro.Text + " - " + cmbBxBookCim.Text + " - ") + kep_nev;
                                         if (File.Exists(KepUtvonalMasolasahoz))
                                         {
                                             if (MessageBox.Show(Listazo.lang.nyelvt[148] + "\n" + KepUtvonalMasolasahoz, Listazo.lang.nyelvt[149], MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -201,7 +201,7 @@ namespace MediaCatalog
                                             // shorter name makes Remove throw, and the catch below
                                             // then reports the whole save as failed.
                                             kep_nev = kep_nev.Remove(0, Regi_nev.Length);
-                                            KepUtvonalMasolasahoz = KepUtvonalMasolasahoz + "Books\\" + cmbBxBookIro.Text + " - " + cmbBxBookCim.Text + " - " + kep_nev;
+                                            KepUtvonalMasolasahoz = KepUtvonalMasolasahoz + "Books\\" + FajlNevTisztitas(cmbBxBookIro.Text + " - " + cmbBxBookCim.Text + " - ") + kep_nev;
                                             if (File.Exists(KepUtvonalMasolasahoz))
                                             {
                                                 // On "yes" the file already at the new name is
@@ -425,7 +425,7 @@ namespace MediaCatalog
                                     if (!Directory.Exists(KepUtvonalMasolasahoz + "Ebooks\\")) Directory.CreateDirectory(KepUtvonalMasolasahoz + "Ebooks\\");
                                     if (KepUtvonalMasolasahoz + "Ebooks\\" != kep_nev2)
                                     {
-                                        KepUtvonalMasolasahoz = KepUtvonalMasolasahoz + "Ebooks\\" + cmbBxEBookIro.Text + " - " + cmbBxEBookCim.Text + " - " + kep_nev;
+                                        KepUtvonalMasolasahoz = KepUtvonalMasolasahoz + "Ebooks\\" + FajlNevTisztitas(cmbBxEBookIro.Text + " - " + cmbBxEBookCim.Text + " - ") + kep_nev;
                                         if (File.Exists(KepUtvonalMasolasahoz))
                                         {
                                             if (MessageBox.Show(Listazo.lang.nyelvt[148] + "\n" + KepUtvonalMasolasahoz, Listazo.lang.nyelvt[149], MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -452,7 +452,7 @@ namespace MediaCatalog
                                             // "author - title - " prefix; a shorter name throws
                                             // and the save is reported as failed.
                                             kep_nev = kep_nev.Remove(0, Regi_nev.Length);
-                                            KepUtvonalMasolasahoz = KepUtvonalMasolasahoz + "Ebooks\\" + cmbBxEBookIro.Text + " - " + cmbBxEBookCim.Text + " - " + kep_nev;
+                                            KepUtvonalMasolasahoz = KepUtvonalMasolasahoz + "Ebooks\\" + FajlNevTisztitas(cmbBxEBookIro.Text + " - " + cmbBxEBookCim.Text + " - ") + kep_nev;
                                             if (File.Exists(KepUtvonalMasolasahoz))
                                             {
                                                 if (MessageBox.Show(Listazo.lang.nyelvt[245] + "\n" + KepUtvonalMasolasahoz, Listazo.lang.nyelvt[149], MessageBoxButtons.YesNo) == DialogResult.Yes)

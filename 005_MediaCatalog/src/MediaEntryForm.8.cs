@@ -102,7 +102,7 @@ namespace MediaCatalog
 									// name" inside the "vinyl record" subfolder. For example,
 									// "a.jpg" for artist X and album Y becomes "vinyl record\X - Y
 									// - a.jpg".
-									KepekTartozkodasa = KepekTartozkodasa + "vinyl record\\" + this.cmbBxBakelitEloado.Text + " - " + this.cmbBxBakelitAlbum.Text + " - " + KepNeve; 
+									KepekTartozkodasa = KepekTartozkodasa + "vinyl record\\" + FajlNevTisztitas(this.cmbBxBakelitEloado.Text + " - " + this.cmbBxBakelitAlbum.Text + " - ") + KepNeve; 
 									if(!File.Exists(KepekTartozkodasa)) File.Copy(OtherDatas.KepUtvonala, KepekTartozkodasa);
 									else
 									{
@@ -217,7 +217,7 @@ namespace MediaCatalog
 									// changed, or else kept as it is.
 									if(KepekTartozkodasa + "vinyl record\\" != RegiKepenakTartozkodasa)
 									{
-										KepekTartozkodasa = KepekTartozkodasa + "vinyl record\\" + this.cmbBxBakelitEloado.Text + " - " + this.cmbBxBakelitAlbum.Text + " - " + KepNeve; 
+										KepekTartozkodasa = KepekTartozkodasa + "vinyl record\\" + FajlNevTisztitas(this.cmbBxBakelitEloado.Text + " - " + this.cmbBxBakelitAlbum.Text + " - ") + KepNeve; 
 										if(File.Exists(KepekTartozkodasa))
 										{
 											if(MessageBox.Show(Listazo.lang.nyelvt[148], Listazo.lang.nyelvt[149], MessageBoxButtons.YesNo) == DialogResult.Yes)	
@@ -249,7 +249,7 @@ namespace MediaCatalog
 											// "X - Y - " leaves "a.jpg", which then gets the new
 											// prefix.
 											KepNeve = KepNeve.Remove(0, regi_bakelit_eloado_album.Length);
-											KepekTartozkodasa = KepekTartozkodasa + "vinyl record\\" + this.cmbBxBakelitEloado.Text + " - " + this.cmbBxBakelitAlbum.Text + " - " + KepNeve;
+											KepekTartozkodasa = KepekTartozkodasa + "vinyl record\\" + FajlNevTisztitas(this.cmbBxBakelitEloado.Text + " - " + this.cmbBxBakelitAlbum.Text + " - ") + KepNeve;
 											if(File.Exists(KepekTartozkodasa))
 											{
 												// On Yes, the existing target is replaced by the
