@@ -91,6 +91,9 @@ namespace Listazo.Tests
             files.files.AktivLap = 2;
             f = Urlap(false, "film", a);
             Assert.Equal("A tanú", M<ComboBox>(f, "dvdTitleBox").Text);
+            // a click on another tab while editing brings back the film tab, and its lists still load
+            M<TabControl>(f, "tbCtrlFelvitel").SelectTab("upKonyv");
+            Assert.Equal("upFilm", M<TabControl>(f, "tbCtrlFelvitel").SelectedTab.Name);
             Assert.True(M<RadioButton>(f, "hdRadioButton").Checked);
             M<ComboBox>(f, "dvdTitleBox").Text = "A tanú (felújított)";
             TestHelper.Uzenetekkel(() => M<Button>(f, "btnRogzitKilep").PerformClick());
@@ -99,6 +102,24 @@ namespace Listazo.Tests
             Assert.Equal(1, dt.Rows.Count);
             Assert.Equal("A tanú (felújított)", dt.Rows[0]["cim"]);
             Assert.Equal("Bacsó Péter", dt.Rows[0]["rendezte"]);
+
+            // a title with a slash: the cover picture is copied under a name a file can have
+            files.files.KepUtvonalTarolasa = false;
+            files.files.KepMasolasaUtvonalra = lista + "-kepek/";
+            string kep = lista + "-borito.jpg";
+            File.WriteAllText(kep, "kép");
+            f = Urlap(true);
+            Film(f, "Frost/Nixon");
+            MainWindowTests.Ablakkal<OtherDatas>(egyeb =>
+            {
+                TestHelper.Vezerlo<ComboBox>(egyeb, "cmbBxOtherTulajdonos").Text = "Kovács Éva";
+                TestHelper.Vezerlo<TextBox[]>(egyeb, "txtBxKepek")[0].Text = kep;
+                TestHelper.Vezerlo<Button>(egyeb, "btnOK").PerformClick();
+            }, () => M<Button>(f, "btnEgyebAdat").PerformClick());
+            Assert.Empty(TestHelper.Uzenetekkel(() => M<Button>(f, "btnRogzitKilep").PerformClick()));
+            dt = Sorok(lista, "SELECT cim, kep_azon1 FROM dvd_filmek");
+            Assert.Equal("Frost/Nixon", dt.Rows[0]["cim"]);
+            Assert.True(File.Exists((string)dt.Rows[0]["kep_azon1"]));
         }
 
         [Fact]
@@ -243,6 +264,15 @@ namespace Listazo.Tests
             Assert.StartsWith(lang.nyelvt[158] + "!: " + lang.nyelvt[158] + ": " + lang.nyelvt[172], Assert.Single(uzenetek));
             Assert.False(f.IsDisposed);
             Assert.Equal(0, Sorok(lista, "SELECT * FROM dvd_filmek").Rows.Count);
+
+            // a game name with quotes: after the missing-owner message it stays as typed and is saved so
+            M<TabControl>(f, "tbCtrlFelvitel").SelectTab("upGames");
+            M<ComboBox>(f, "cmbBxGameNev").Text = "Tetris \"Gold\"";
+            Assert.Single(TestHelper.Uzenetekkel(() => M<Button>(f, "btnRogzitUjAdat").PerformClick()));
+            Assert.Equal("Tetris \"Gold\"", M<ComboBox>(f, "cmbBxGameNev").Text);
+            M<OtherDatas>(f, "EgyebAdatokAblak").TulajBeallitas("Kovács Éva");
+            Assert.Empty(TestHelper.Uzenetekkel(() => M<Button>(f, "btnRogzitUjAdat").PerformClick()));
+            Assert.Equal("Tetris \"Gold\"", Sorok(lista, "SELECT cim FROM games").Rows[0][0]);
             M<Button>(f, "btnNemRogzitKilep").PerformClick();
             Assert.True(f.IsDisposed);
         }
