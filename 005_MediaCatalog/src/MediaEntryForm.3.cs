@@ -88,8 +88,8 @@ namespace MediaCatalog
             {
                 if (AlbumVagySzam == "")
                 {
-                    string s1 = "";
-                    string s2 = "";
+                    string kepOszlopok = "";
+                    string kepJelolok = "";
                     List<string> kepUtvonalak = new List<string>();
                     try
                     {
@@ -130,15 +130,15 @@ namespace MediaCatalog
                                     OtherDatas.KepUtvonala = "";
                                 }
 
-                                int num = i + 1;
-                                string str3 = "kep_azon" + num;
+                                int kepSorszam = i + 1;
+                                string kepOszlop = "kep_azon" + kepSorszam;
 
                                 // Only slots 1 to 4 map to kep_azon columns; the fifth pass still
                                 // runs the picture preparation but adds no column or parameter.
-                                if (num < 5)
+                                if (kepSorszam < 5)
                                 {
-                                    s1 = s1 + ", " + str3;
-                                    s2 += ", ?";
+                                    kepOszlopok = kepOszlopok + ", " + kepOszlop;
+                                    kepJelolok += ", ?";
                                     // An untouched destination path means this slot had no
                                     // picture, so an empty string is bound to keep the placeholder
                                     // count matched.
@@ -150,10 +150,10 @@ namespace MediaCatalog
                                 OtherDatas.KepUtvonala = "";
                                 destinationPath = files.files.KepMasolasaUtvonalra;
                             }
-                            // Column and placeholder lists grow together: s1 and s2 each gain one
+                            // Column and placeholder lists grow together: kepOszlopok and kepJelolok each gain one
                             // entry per slot below 5, and kepUtvonalak is bound in the same order
                             // after the nine fixed values.
-                            OleDbCommand command = new OleDbCommand("INSERT INTO zene_EloadoAlbum (eloado, album, tulaj, kolcson, hely_azon, diszk_kod, PG, CreatedDate, lossless" + s1 + ") VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?" + s2 + ")");
+                            OleDbCommand command = new OleDbCommand("INSERT INTO zene_EloadoAlbum (eloado, album, tulaj, kolcson, hely_azon, diszk_kod, PG, CreatedDate, lossless" + kepOszlopok + ") VALUES (?, ?, ?, ?, ?, ?, ?, ?, ?" + kepJelolok + ")");
                             ParameterHozzaadas(command, cmbBxAlbumZenekarNeve.Text);
                             ParameterHozzaadas(command, cmbBxAlbumCime.Text);
                             ParameterHozzaadas(command, OtherDatas.Tulaj);
@@ -194,7 +194,7 @@ namespace MediaCatalog
                 {
                     if (AlbumVagySzam == "Album")
                     {
-                        string s3 = "";
+                        string kepBeallitasok = "";
                         List<string> kepUtvonalak = new List<string>();
                         try
                         {
@@ -251,10 +251,10 @@ namespace MediaCatalog
                                             // For an already copied picture the old "performer -
                                             // title - " prefix is compared with the new one to
                                             // tell whether the entry was renamed.
-                                            string str2 = SzerkeszteshezAdatok[0] + " - " + SzerkeszteshezAdatok[1] + " - ";
-                                            string str4 = cmbBxAlbumZenekarNeve.Text + " - " + cmbBxAlbumCime.Text + " - ";
+                                            string eredetiKezdo = SzerkeszteshezAdatok[0] + " - " + SzerkeszteshezAdatok[1] + " - ";
+                                            string mostaniKezdo = cmbBxAlbumZenekarNeve.Text + " - " + cmbBxAlbumCime.Text + " - ";
                                             
-                                            if (str2 == str4)
+                                            if (eredetiKezdo == mostaniKezdo)
                                                 destinationPath = OtherDatas.KepUtvonala;
                                             else
                                             {
@@ -262,7 +262,7 @@ namespace MediaCatalog
                                                 // file name, e.g. "A - B - front.jpg" with prefix "A
                                                 // - B - " gives "front.jpg", which gets the new
                                                 // prefix.
-                                                fileName = fileName.Remove(0, str2.Length);
+                                                fileName = fileName.Remove(0, eredetiKezdo.Length);
                                                 destinationPath = destinationPath + "albums\\" + FajlNevTisztitas(cmbBxAlbumZenekarNeve.Text + " - " + cmbBxAlbumCime.Text + " - ") + fileName;
                                                 if (File.Exists(destinationPath))
                                                 {
@@ -290,35 +290,35 @@ namespace MediaCatalog
                                     else
                                         destinationPath = OtherDatas.KepUtvonala;
 
-                                    int num2 = k + 1;
-                                    string str5 = "kep_azon" + num2;
+                                    int kepSorszam = k + 1;
+                                    string kepOszlop = "kep_azon" + kepSorszam;
                                     
-                                    if (num2 < 5)
+                                    if (kepSorszam < 5)
                                     {
-                                        if (s3 != "")
-                                            s3 += ", ";
+                                        if (kepBeallitasok != "")
+                                            kepBeallitasok += ", ";
                                         // Every slot that had a path adds a "kep_azon = ?" pair
                                         // and its value in the same order, keeping placeholders
                                         // and parameters aligned.
                                         if (destinationPath != "")
                                         {
-                                            s3 = s3 + str5 + " = ?";
+                                            kepBeallitasok = kepBeallitasok + kepOszlop + " = ?";
                                             kepUtvonalak.Add(destinationPath);
                                         }
                                     }
                                 }
                                 else
                                 {
-                                    int num4 = k + 1;
-                                    string str6 = "kep_azon" + num4;
+                                    int kepSorszam = k + 1;
+                                    string kepOszlop = "kep_azon" + kepSorszam;
 
-                                    if (num4 < 5)
+                                    if (kepSorszam < 5)
                                     {
-                                        if (s3 != "")
-                                            s3 += ", ";
+                                        if (kepBeallitasok != "")
+                                            kepBeallitasok += ", ";
                                         // A slot without a picture is cleared with an empty
                                         // literal, so it needs no parameter.
-                                        s3 = s3 + str6 + " = \"\"";
+                                        kepBeallitasok = kepBeallitasok + kepOszlop + " = \"\"";
                                     }
                                 }
                                 // reset so the next picture does not reuse it
@@ -327,7 +327,7 @@ namespace MediaCatalog
                             }
                             // Parameter order must follow the SET list exactly, because OleDb
                             // binds "?" placeholders by position, not by name.
-                            OleDbCommand command2 = new OleDbCommand("UPDATE zene_EloadoAlbum SET eloado = ?, album = ?, tulaj = ?, kolcson = ?, diszk_kod = ?, hely_azon = ?, PG = ?, CreatedDate = ?, lossless = ?, " + s3 + " WHERE zene_EloadoAlbum_szamok_primaryKey = ?");
+                            OleDbCommand command2 = new OleDbCommand("UPDATE zene_EloadoAlbum SET eloado = ?, album = ?, tulaj = ?, kolcson = ?, diszk_kod = ?, hely_azon = ?, PG = ?, CreatedDate = ?, lossless = ?, " + kepBeallitasok + " WHERE zene_EloadoAlbum_szamok_primaryKey = ?");
                             ParameterHozzaadas(command2, cmbBxAlbumZenekarNeve.Text);
                             ParameterHozzaadas(command2, cmbBxAlbumCime.Text);
                             ParameterHozzaadas(command2, OtherDatas.Tulaj);
@@ -550,7 +550,7 @@ namespace MediaCatalog
                 {
                     try
                     {
-                        string s2 = "";
+                        string kepBeallitas = "";
                         string kepUtvonal = null;
                         if (files.files.DeletePicNeed)
                         {
@@ -577,10 +577,10 @@ namespace MediaCatalog
                             if (!files.files.KepUtvonalTarolasa)
                             {
                                 string fileName = Path.GetFileName(OtherDatas.KepUtvonala);
-                                string str7 = Path.GetDirectoryName(OtherDatas.KepUtvonala) + "\\";
+                                string eredetiMappa = Path.GetDirectoryName(OtherDatas.KepUtvonala) + "\\";
                                 if (!Directory.Exists(destinationPath + "Various Artists\\"))
                                     Directory.CreateDirectory(destinationPath + "Various Artists\\");
-                                if ((destinationPath + "Various Artists\\") != str7)
+                                if ((destinationPath + "Various Artists\\") != eredetiMappa)
                                 {
                                     destinationPath = destinationPath + "Various Artists\\" + FajlNevTisztitas(cmbBxValogatasZenekarNeve.Text + " - " + cmbBxValogatasAlbumCim.Text + " - ") + fileName;
                                     if (File.Exists(destinationPath))
@@ -601,15 +601,15 @@ namespace MediaCatalog
                                 }
                                 else
                                 {
-                                    string str6 = SzerkeszteshezAdatok[0] + " - " + SzerkeszteshezAdatok[1] + " - ";
-                                    string str8 = cmbBxValogatasZenekarNeve.Text + " - " + cmbBxValogatasAlbumCim.Text + " - ";
-                                    if (str6 == str8) {
+                                    string eredetiKezdo = SzerkeszteshezAdatok[0] + " - " + SzerkeszteshezAdatok[1] + " - ";
+                                    string mostaniKezdo = cmbBxValogatasZenekarNeve.Text + " - " + cmbBxValogatasAlbumCim.Text + " - ";
+                                    if (eredetiKezdo == mostaniKezdo) {
                                         destinationPath = OtherDatas.KepUtvonala;
                                     } else {
                                         // The old "performer - title - " prefix is stripped before
                                         // adding the new one; unlike the album branch the file is
                                         // moved, so no stale copy stays behind.
-                                        fileName = fileName.Remove(0, str6.Length);
+                                        fileName = fileName.Remove(0, eredetiKezdo.Length);
                                         destinationPath = destinationPath + "Various Artists\\" + FajlNevTisztitas(cmbBxValogatasZenekarNeve.Text + " - " + cmbBxValogatasAlbumCim.Text + " - ") + fileName;
                                         if (File.Exists(destinationPath)){
                                             if (System.Windows.Forms.MessageBox.Show(Listazo.lang.nyelvt[245] + "\n" + destinationPath, Listazo.lang.nyelvt[149], MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -635,19 +635,19 @@ namespace MediaCatalog
                                     destinationPath = OtherDatas.KepUtvonala;
                             // Only the picture assignment is appended; when no picture was chosen,
                             // kep_azon1 is set to an empty literal without a parameter.
-                            if (s2 != "") s2 = s2 + ", ";
+                            if (kepBeallitas != "") kepBeallitas = kepBeallitas + ", ";
                             if (destinationPath != "")
                             {
-                                s2 = s2 + "kep_azon1 = ?";
+                                kepBeallitas = kepBeallitas + "kep_azon1 = ?";
                                 kepUtvonal = destinationPath;
                             }
                             OtherDatas.KepUtvonala = "";
                         } else
-                            s2 = "kep_azon1 = \"\"";
+                            kepBeallitas = "kep_azon1 = \"\"";
                         
                         if (chkBxValogatasLossless.Checked)
                             Lossless = "Lossless";
-                        OleDbCommand command2 = new OleDbCommand("UPDATE zene_Valogatasok SET eloado = ?, album = ?, szam_cime = ?, szam_hossza = ?, meret = ?, bitrata = ?, diszk_kod = ?, hely_azon = ?, stilus = ?, tulaj = ?, kolcson = ?, PG = ?, CreatedDate = ?, lossless = ?, " + s2 + " WHERE tabla_sora = ?");
+                        OleDbCommand command2 = new OleDbCommand("UPDATE zene_Valogatasok SET eloado = ?, album = ?, szam_cime = ?, szam_hossza = ?, meret = ?, bitrata = ?, diszk_kod = ?, hely_azon = ?, stilus = ?, tulaj = ?, kolcson = ?, PG = ?, CreatedDate = ?, lossless = ?, " + kepBeallitas + " WHERE tabla_sora = ?");
                         ParameterHozzaadas(command2, cmbBxValogatasZenekarNeve.Text);
                         ParameterHozzaadas(command2, cmbBxValogatasAlbumCim.Text);
                         ParameterHozzaadas(command2, cmbBxValogatasSzamCime.Text);
