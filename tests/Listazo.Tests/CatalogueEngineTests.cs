@@ -38,7 +38,7 @@ namespace Listazo.Tests
             Assert.Equal(1, task.ExecuteNonQuery());
             felvitel.Close();
 
-            // the main window's film listing (olvasas.3.cs), through Fill on a closed connection
+            // the main window's film listing (olvasas.MusicFilmAndGameTables.cs), through Fill on a closed connection
             var dt = new DataTable();
             var da = new OleDbDataAdapter("SELECT cim, eredeti_cim, nyelv, felirat, hossz, stilus, felbontas, diszk_kod, db_dvd, PG, CreatedDate, kolcson, tulaj, hely_azon FROM dvd_filmek ORDER BY cim, eredeti_cim", felvitel);
             Assert.Equal(1, da.Fill(dt));

@@ -83,7 +83,7 @@ namespace Listazo.Tests
             Assert.Equal("1969", dt.Rows[0]["CreatedDate"]);
             Assert.Equal(new DateTime(1899, 12, 30, 1, 48, 0), dt.Rows[0]["hossz"]);
 
-            // edit: the main window passes the row in the film layout (olvasas.9.cs)
+            // edit: the main window passes the row in the film layout (olvasas.EditMusicAndFilms.cs)
             var a = new string[30];
             for (int i = 0; i < a.Length; i++) a[i] = "";
             a[0] = "A tanú"; a[1] = "The Witness"; a[2] = "AC3/6 Magyar"; a[4] = "01:48:00"; a[9] = "01";
@@ -141,7 +141,7 @@ namespace Listazo.Tests
             Assert.Equal("0272", dt.Rows[0]["oldal"]);
             Assert.Equal(lang.nyelvt[230], dt.Rows[0]["olvasva"]);
 
-            // edit with the book layout of the main window (olvasas.10.cs)
+            // edit with the book layout of the main window (olvasas.EditOtherItems.cs)
             var a = new string[30];
             for (int i = 0; i < a.Length; i++) a[i] = "";
             a[0] = "Szabó Magda"; a[1] = "Az ajtó"; a[3] = "Magyar"; a[4] = "0272"; a[9] = "Kovács Éva"; a[17] = lang.nyelvt[230];
@@ -350,7 +350,7 @@ namespace Listazo.Tests
             Assert.Equal("Kovács Éva", dt.Rows[0]["tulaj"]);
             Assert.Equal("vörös", dt.Rows[1]["Szín"]);
 
-            // edit the second row as the main window hands it over (olvasas.10.cs EgyeniSzerkesztes)
+            // edit the second row as the main window hands it over (olvasas.EditOtherItems.cs EgyeniSzerkesztes)
             var a = new string[30];
             for (int i = 0; i < a.Length; i++) a[i] = "";
             a[0] = "Kadarka"; a[2] = "vörös"; a[3] = "Kovács Éva"; a[6] = dt.Rows[1]["tabla_sora"].ToString(); a[25] = "Borok_listája"; a[26] = "7";
