@@ -270,29 +270,29 @@ namespace Conv
             {
                 // GetFileName returns "" when the path ends with a directory separator, i.e. no
                 // file name was given.
-                if (System.IO.Path.GetFileName(txtBxMegnyitando.Text.ToString()) != "")
+                if (System.IO.Path.GetFileName(txtBxMegnyitando.Text) != "")
                 {
-                    if (!System.IO.File.Exists(txtBxMegnyitando.Text.ToString()))
+                    if (!System.IO.File.Exists(txtBxMegnyitando.Text))
                     {
                         MessageBox.Show(Listazo.lang.nyelvt[146], Listazo.lang.nyelvt[140]);
                         return;
                     }
                     //Ha már létezik a mentendő file.
-                    if (System.IO.File.Exists(txtBxMentendo.Text.ToString()))
+                    if (System.IO.File.Exists(txtBxMentendo.Text))
                     {
                         //És csak a mentésnél valszatlam meg akkor a fájl nyugodtan törölhető.
                         if (files.files.torolheto)
                         {
                             // torolheto set by mentendo_Click means the target was already chosen
                             // in the save dialog, so it is deleted without asking.
-                            System.IO.File.Delete(txtBxMentendo.Text.ToString());
+                            System.IO.File.Delete(txtBxMentendo.Text);
                         }
                         //Ellenben rákérdeznék, hogy tényleg törölje e.
                         else
                         {
                             if (MessageBox.Show(Listazo.lang.nyelvt[148], Listazo.lang.nyelvt[149], MessageBoxButtons.YesNo) == DialogResult.Yes)
                             {
-                                System.IO.File.Delete(txtBxMentendo.Text.ToString());
+                                System.IO.File.Delete(txtBxMentendo.Text);
                                 files.files.torolheto = true;
                             }
                             else
@@ -315,7 +315,7 @@ namespace Conv
                             // The connection string is DBadatok with the file path appended.
                             // Creating the connection does not touch the file; it is opened in
                             // AlbumConv.
-                            regifajl = new OleDbConnection(files.files.DBadatok + this.txtBxMegnyitando.Text.ToString());
+                            regifajl = new OleDbConnection(files.files.DBadatok + this.txtBxMegnyitando.Text);
                         }
                         catch (Exception ex)
                         {
@@ -323,7 +323,7 @@ namespace Conv
                         }
                         try
                         {
-                            ujfajl = new OleDbConnection(files.files.DBadatok + this.txtBxMentendo.Text.ToString());
+                            ujfajl = new OleDbConnection(files.files.DBadatok + this.txtBxMentendo.Text);
                         }
                         catch (Exception ex)
                         {

@@ -679,11 +679,11 @@ namespace MediaCatalog
 				this.cmbBxSzamTomoritese.Enabled = false;
 				// With the CD setting on, the check box caption is copied into the compression,
 				// CD-ID and size fields, and those fields are locked.
-				this.cmbBxSzamTomoritese.Text = this.ChkBxalbumCDBeallit.Text.ToString();
+				this.cmbBxSzamTomoritese.Text = this.ChkBxalbumCDBeallit.Text;
 				this.lblalbumCDAzonosito.Enabled = false;
 				this.cmbBxCDAzonosito.Enabled = false;	
-				this.cmbBxCDAzonosito.Text = this.ChkBxalbumCDBeallit.Text.ToString();
-				this.cmbBxAlbumSzamMerete.Text = this.ChkBxalbumCDBeallit.Text.ToString();
+				this.cmbBxCDAzonosito.Text = this.ChkBxalbumCDBeallit.Text;
+				this.cmbBxAlbumSzamMerete.Text = this.ChkBxalbumCDBeallit.Text;
 			}
 			else
 			{
