@@ -149,7 +149,7 @@ namespace MediaCatalog
                                 // "no picture" rather than a file.
                                 if (files.files.Torlendo[i] != "" && files.files.Torlendo[i] != files.files.KepMasolasaUtvonalra)
                                 {
-                                    try { File.Delete(files.files.Torlendo[i].ToString()); } catch { }
+                                    try { File.Delete(files.files.Torlendo[i]); } catch { }
                                 }
                             }
                         }
@@ -410,7 +410,7 @@ namespace MediaCatalog
                             {
                                 if (files.files.Torlendo[i] != "" && files.files.Torlendo[i] != files.files.KepMasolasaUtvonalra)
                                 {
-                                    try { File.Delete(files.files.Torlendo[i].ToString()); } catch { }
+                                    try { File.Delete(files.files.Torlendo[i]); } catch { }
                                 }
                             }
                         }

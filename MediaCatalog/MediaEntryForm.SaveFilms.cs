@@ -267,7 +267,7 @@ namespace MediaCatalog {
                                         {
                                             try
                                             {
-                                                File.Delete(files.files.Torlendo[i].ToString());
+                                                File.Delete(files.files.Torlendo[i]);
 
                                             }
                                             catch { }
@@ -710,7 +710,7 @@ namespace MediaCatalog {
                                         {
                                             try
                                             {
-                                                File.Delete(files.files.Torlendo[i].ToString());
+                                                File.Delete(files.files.Torlendo[i]);
 
                                             }
                                             catch { }

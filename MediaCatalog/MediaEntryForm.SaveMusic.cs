@@ -207,7 +207,7 @@ namespace MediaCatalog
                                     for (int m = 0; m < 5; m++)
                                     {
                                         if (files.files.Torlendo[m] != "")
-                                            File.Delete(files.files.Torlendo[m].ToString());
+                                            File.Delete(files.files.Torlendo[m]);
                                     }
                                 }
                             }
@@ -562,7 +562,7 @@ namespace MediaCatalog
                                 {
                                     try
                                     {
-                                        File.Delete(files.files.Torlendo[0].ToString());
+                                        File.Delete(files.files.Torlendo[0]);
                                     }
                                     catch
                                     {

@@ -152,7 +152,7 @@ namespace MediaCatalog
 										// is ignored, so that it does not stop the record from
 										// being saved.
 										try {
-											File.Delete(files.files.Torlendo[emi].ToString());
+											File.Delete(files.files.Torlendo[emi]);
 										} catch {
 											;
 										}
@@ -480,7 +480,7 @@ namespace MediaCatalog
 							    for (int emi = 0; emi < 5; emi++) {
 									if (files.files.Torlendo[emi] != "" && files.files.Torlendo[emi] != files.files.KepMasolasaUtvonalra) {
 										try {
-											File.Delete(files.files.Torlendo[emi].ToString());
+											File.Delete(files.files.Torlendo[emi]);
 										} catch {
 											;
 										}

@@ -193,7 +193,7 @@ namespace MediaCatalog
 								{
 									try
 									{
-										File.Delete(files.files.Torlendo[x].ToString());
+										File.Delete(files.files.Torlendo[x]);
 									}
 									catch
 									{
