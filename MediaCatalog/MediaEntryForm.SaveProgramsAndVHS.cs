@@ -521,14 +521,14 @@ namespace MediaCatalog
 											
 
 											// Ha bekerült oda egy kép amit nem mentettünk le ide így vissza kell nevezni és masolni neki
-											string OrgProgNev = SzerkeszteshezAdatok[0] + " - " + SzerkeszteshezAdatok[1] + " - ";
-											string ActProgNev = cmbBxVHSCim.Text + " - " + cmbBxVHSEredetiCim.Text  + " - ";
-											if (OrgProgNev == ActProgNev) KepMasolasUtvonalStr = OtherDatas.KepUtvonala;
+											string OrgVHSNev = SzerkeszteshezAdatok[0] + " - " + SzerkeszteshezAdatok[1] + " - ";
+											string ActVHSNev = cmbBxVHSCim.Text + " - " + cmbBxVHSEredetiCim.Text  + " - ";
+											if (OrgVHSNev == ActVHSNev) KepMasolasUtvonalStr = OtherDatas.KepUtvonala;
 											else {
 												// The prefix here holds both old titles. For
 												// example, "A - B - " is 8 characters, so "A - B -
 												// c.jpg" becomes "c.jpg".
-												NevCsakKep = NevCsakKep.Remove(0, OrgProgNev.Length);
+												NevCsakKep = NevCsakKep.Remove(0, OrgVHSNev.Length);
 												
 												KepMasolasUtvonalStr += "VHS\\" + FajlNevTisztitas(cmbBxVHSCim.Text + " - " + cmbBxVHSEredetiCim.Text  + " - ") + NevCsakKep;
 												if (System.IO.File.Exists(KepMasolasUtvonalStr)) {

@@ -379,12 +379,12 @@ namespace MediaCatalog
                                             // (index 0) and episode title (index 25), in the same
                                             // "A - B - " form that the copy step uses for file
                                             // names.
-                                            string kettőtpontolegyben = SzerkeszteshezAdatok[0] + " - " + SzerkeszteshezAdatok[25] + " - ";
-                                            string ujkettőpont = cmbBxSoriCime.Text + " - " + cmbBxSoriReszCime.Text + " - ";
+                                            string eredetiKezdo = SzerkeszteshezAdatok[0] + " - " + SzerkeszteshezAdatok[25] + " - ";
+                                            string mostaniKezdo = cmbBxSoriCime.Text + " - " + cmbBxSoriReszCime.Text + " - ";
 
                                             // If the titles did not change, the file name is
                                             // already right and the current path is kept.
-                                            if (kettőtpontolegyben == ujkettőpont)
+                                            if (eredetiKezdo == mostaniKezdo)
                                                 kepmasolasautvonalra = OtherDatas.KepUtvonala;
                                             else
                                             {
@@ -392,7 +392,7 @@ namespace MediaCatalog
                                                 // the rest of the name. Example: with the prefix
                                                 // "Old - E1 - " (11 characters), "Old - E1 - a.jpg"
                                                 // becomes "a.jpg", which then gets the new prefix.
-                                                Filenev = Filenev.Remove(0, kettőtpontolegyben.Length);
+                                                Filenev = Filenev.Remove(0, eredetiKezdo.Length);
                                                 kepmasolasautvonalra = kepmasolasautvonalra + sori_tabla_neve + @"\" + FajlNevTisztitas(cmbBxSoriCime.Text + " - " + cmbBxSoriReszCime.Text + " - ") + Filenev;
 
                                                 if (File.Exists(kepmasolasautvonalra))
@@ -544,9 +544,9 @@ namespace MediaCatalog
 
                     #endregion Adatok_torlese
                 }
-                catch (Exception mySqlEroor)
+                catch (Exception mentesHiba)
                 {
-                    MessageBox.Show(Listazo.lang.nyelvt[141] + ", " + Listazo.lang.nyelvt[176] + ": " + mySqlEroor, Listazo.lang.nyelvt[152]);
+                    MessageBox.Show(Listazo.lang.nyelvt[141] + ", " + Listazo.lang.nyelvt[176] + ": " + mentesHiba, Listazo.lang.nyelvt[152]);
                     NincsHianyzoAdat = false;
                 }
             }
@@ -772,14 +772,14 @@ namespace MediaCatalog
                                             // The old prefix is the stored name (index 0) followed
                                             // by " - ". If it equals the new prefix, the image
                                             // keeps its current path.
-                                            string kettőtpontolegyben = SzerkeszteshezAdatok[0] + " - ";
-                                            string ujkettőpont = cmbBxGameNev.Text + " - ";
+                                            string eredetiKezdo = SzerkeszteshezAdatok[0] + " - ";
+                                            string mostaniKezdo = cmbBxGameNev.Text + " - ";
 
-                                            if (kettőtpontolegyben == ujkettőpont)
+                                            if (eredetiKezdo == mostaniKezdo)
                                                 kepmasolasautvonalra = OtherDatas.KepUtvonala;
                                             else
                                             {
-                                                Filenev = Filenev.Remove(0, kettőtpontolegyben.Length);
+                                                Filenev = Filenev.Remove(0, eredetiKezdo.Length);
                                                 kepmasolasautvonalra = kepmasolasautvonalra + @"games\" + FajlNevTisztitas(cmbBxGameNev.Text + " - ") + Filenev;
 
                                                 if (File.Exists(kepmasolasautvonalra))
@@ -885,11 +885,11 @@ namespace MediaCatalog
 
                         }
                 }
-                catch (Exception mySqlEroor)
+                catch (Exception mentesHiba)
                 {
                     // The full exception text is shown. The flag is set to false so that callers
                     // see the save failed and the form is not cleared.
-                    MessageBox.Show(Listazo.lang.nyelvt[141] + ", " + Listazo.lang.nyelvt[176] + ": " + mySqlEroor, Listazo.lang.nyelvt[152]);
+                    MessageBox.Show(Listazo.lang.nyelvt[141] + ", " + Listazo.lang.nyelvt[176] + ": " + mentesHiba, Listazo.lang.nyelvt[152]);
                     NincsHianyzoAdat = false;
                 }
             }
