@@ -91,7 +91,7 @@ namespace MediaCatalog
                                     // inside the Books folder. For example, author "A", title "B"
                                     // and source "c:\x\front.jpg" give "<base>Books\A - B -
                                     // front.jpg".
-                                    KepUtvonalMasolasahoz = KepUtvonalMasolasahoz + "Books\\" + FajlNevTisztitas(cmbBxBookIro.Text + " - " + cmbBxBookCim.Text) + " - " + kep_nev;
+                                    KepUtvonalMasolasahoz = KepUtvonalMasolasahoz + "Books\\" + FajlNevTisztitas(cmbBxBookIro.Text + " - " + cmbBxBookCim.Text + " - ") + kep_nev;
                                     // When the user declines to overwrite, the existing file at
                                     // this path is kept and its path is still stored for the slot.
                                     if (!File.Exists(KepUtvonalMasolasahoz)) File.Copy(OtherDatas.KepUtvonala, KepUtvonalMasolasahoz);
@@ -366,7 +366,7 @@ namespace MediaCatalog
                                 {
                                     string kep_nev = Path.GetFileName(OtherDatas.KepUtvonala);
                                     if (!Directory.Exists(KepUtvonalMasolasahoz + "Ebooks\\")) Directory.CreateDirectory(KepUtvonalMasolasahoz + "Ebooks\\");
-                                    KepUtvonalMasolasahoz = KepUtvonalMasolasahoz + "Ebooks\\" + FajlNevTisztitas(cmbBxEBookIro.Text + " - " + cmbBxEBookCim.Text) + " - " + kep_nev;
+                                    KepUtvonalMasolasahoz = KepUtvonalMasolasahoz + "Ebooks\\" + FajlNevTisztitas(cmbBxEBookIro.Text + " - " + cmbBxEBookCim.Text + " - ") + kep_nev;
                                     if (!File.Exists(KepUtvonalMasolasahoz)) File.Copy(OtherDatas.KepUtvonala, KepUtvonalMasolasahoz);
                                     else if (MessageBox.Show(Listazo.lang.nyelvt[148] + "\n" + KepUtvonalMasolasahoz, Listazo.lang.nyelvt[141], MessageBoxButtons.YesNo) == DialogResult.Yes)
                                     {

@@ -109,7 +109,7 @@ namespace MediaCatalog
                                         // The copy is named "performer - title - original file
                                         // name" inside the albums folder, for example "A - B -
                                         // front.jpg".
-                                        destinationPath = destinationPath + "albums\\" + FajlNevTisztitas(cmbBxAlbumZenekarNeve.Text) + " - " + FajlNevTisztitas(cmbBxAlbumCime.Text) + " - " + fileName;
+                                        destinationPath = destinationPath + "albums\\" + FajlNevTisztitas(cmbBxAlbumZenekarNeve.Text + " - " + cmbBxAlbumCime.Text + " - ") + fileName;
                                         if (!File.Exists(destinationPath))
                                             File.Copy(OtherDatas.KepUtvonala, destinationPath);
                                         else
