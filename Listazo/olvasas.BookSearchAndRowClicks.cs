@@ -72,13 +72,13 @@ namespace Listazo
                 // Every listed column is tested against the same substring pattern and the tests
                 // are OR-ed, so a match in any one column is enough.
                 ossz = ListaElemeinekMeghatarozasa("SELECT COUNT(*) AS eredmeny FROM konyv Where iro like \"%" + keresett + "%\" or cim like \"%" + keresett + "%\" or eredeti_cim like \"%" + keresett + "%\" or nyelv like \"%" + keresett + "%\" or  oldal like \"%" + keresett + "%\" or kiadas_eve like \"%" + keresett + "%\" or sorozat_resze like \"%" + keresett + "%\" or olvasva like \"%" + keresett + "%\" or stilus like \"%" + keresett + "%\" or tulaj like \"%" + keresett + "%\" or kolcson like \"%" + keresett + "%\" or hely_azon like \"%" + keresett + "%\"");
-                lsg = string.Format("SELECT iro, cim, eredeti_cim, nyelv, oldal, kiadas_eve, sorozat_resze, olvasva, stilus, tulaj, kolcson, hely_azon FROM konyv where iro like \"%" + keresett + "%\" or cim like \"%" + keresett + "%\" or eredeti_cim like \"%" + keresett + "%\" or nyelv like \"%" + keresett + "%\" or  oldal like \"%" + keresett + "%\" or kiadas_eve like \"%" + keresett + "%\" or sorozat_resze like \"%" + keresett + "%\" or olvasva like \"%" + keresett + "%\" or stilus like \"%" + keresett + "%\" or tulaj like \"%" + keresett + "%\" or kolcson like \"%" + keresett + "%\" or hely_azon like \"%" + keresett + "%\" ORDER BY iro, cim");
+                lsg = "SELECT iro, cim, eredeti_cim, nyelv, oldal, kiadas_eve, sorozat_resze, olvasva, stilus, tulaj, kolcson, hely_azon FROM konyv where iro like \"%" + keresett + "%\" or cim like \"%" + keresett + "%\" or eredeti_cim like \"%" + keresett + "%\" or nyelv like \"%" + keresett + "%\" or  oldal like \"%" + keresett + "%\" or kiadas_eve like \"%" + keresett + "%\" or sorozat_resze like \"%" + keresett + "%\" or olvasva like \"%" + keresett + "%\" or stilus like \"%" + keresett + "%\" or tulaj like \"%" + keresett + "%\" or kolcson like \"%" + keresett + "%\" or hely_azon like \"%" + keresett + "%\" ORDER BY iro, cim";
             }
             else if (oszlop != "MindenKategoria")
                 if (txtBxKeresoMezo.Text != "")
                 {
                     ossz = ListaElemeinekMeghatarozasa("SELECT COUNT(*) AS eredmeny FROM konyv Where " + oszlop + " like \"%" + keresett + "%\"");
-                    lsg = string.Format("SELECT iro, cim, eredeti_cim, nyelv, oldal, kiadas_eve, sorozat_resze, olvasva, stilus, tulaj, kolcson, hely_azon FROM konyv where " + oszlop + " like \"%" + keresett + "%\" ORDER BY iro, cim");
+                    lsg = "SELECT iro, cim, eredeti_cim, nyelv, oldal, kiadas_eve, sorozat_resze, olvasva, stilus, tulaj, kolcson, hely_azon FROM konyv where " + oszlop + " like \"%" + keresett + "%\" ORDER BY iro, cim";
                 }
 
             da = new OleDbDataAdapter(lsg, counts);
@@ -138,13 +138,13 @@ namespace Listazo
             else if (oszlop == "MindenOszlop")
             {
                 ossz = ListaElemeinekMeghatarozasa("SELECT COUNT(*) AS eredmeny FROM Ebooks Where iro like \"%" + keresett + "%\" or cim like \"%" + keresett + "%\" or eredeti_cim like \"%" + keresett + "%\" or nyelv like \"%" + keresett + "%\" or  oldal like \"%" + keresett + "%\" or kiadas_eve like \"%" + keresett + "%\" or sorozat_resze like \"%" + keresett + "%\" or olvasva like \"%" + keresett + "%\" or stilus like \"%" + keresett + "%\" or tulaj like \"%" + keresett + "%\" or kolcson like \"%" + keresett + "%\" or hely_azon like \"%" + keresett + "%\"");
-                lsg = string.Format("SELECT iro, cim, eredeti_cim, nyelv, oldal, kiadas_eve, sorozat_resze, olvasva, stilus, tulaj, kolcson, hely_azon FROM Ebooks where iro like \"%" + keresett + "%\" or cim like \"%" + keresett + "%\" or eredeti_cim like \"%" + keresett + "%\" or nyelv like \"%" + keresett + "%\" or  oldal like \"%" + keresett + "%\" or kiadas_eve like \"%" + keresett + "%\" or sorozat_resze like \"%" + keresett + "%\" or olvasva like \"%" + keresett + "%\" or stilus like \"%" + keresett + "%\" or tulaj like \"%" + keresett + "%\" or kolcson like \"%" + keresett + "%\" or hely_azon like \"%" + keresett + "%\" ORDER BY iro, cim");
+                lsg = "SELECT iro, cim, eredeti_cim, nyelv, oldal, kiadas_eve, sorozat_resze, olvasva, stilus, tulaj, kolcson, hely_azon FROM Ebooks where iro like \"%" + keresett + "%\" or cim like \"%" + keresett + "%\" or eredeti_cim like \"%" + keresett + "%\" or nyelv like \"%" + keresett + "%\" or  oldal like \"%" + keresett + "%\" or kiadas_eve like \"%" + keresett + "%\" or sorozat_resze like \"%" + keresett + "%\" or olvasva like \"%" + keresett + "%\" or stilus like \"%" + keresett + "%\" or tulaj like \"%" + keresett + "%\" or kolcson like \"%" + keresett + "%\" or hely_azon like \"%" + keresett + "%\" ORDER BY iro, cim";
             }
             else if (oszlop != "MindenKategoria")
                 if (txtBxKeresoMezo.Text != "")
                 {
                     ossz = ListaElemeinekMeghatarozasa("SELECT COUNT(*) AS eredmeny FROM Ebooks Where " + oszlop + " like \"%" + keresett + "%\"");
-                    lsg = string.Format("SELECT iro, cim, eredeti_cim, nyelv, oldal, kiadas_eve, sorozat_resze, olvasva, stilus, tulaj, kolcson, hely_azon FROM Ebooks where " + oszlop + " like \"%" + keresett + "%\" ORDER BY iro, cim");
+                    lsg = "SELECT iro, cim, eredeti_cim, nyelv, oldal, kiadas_eve, sorozat_resze, olvasva, stilus, tulaj, kolcson, hely_azon FROM Ebooks where " + oszlop + " like \"%" + keresett + "%\" ORDER BY iro, cim";
                 }
 
             da = new OleDbDataAdapter(lsg, counts);
@@ -203,13 +203,13 @@ namespace Listazo
                 // CreatedDate is also matched with the text pattern, together with the other
                 // columns.
                 ossz = ListaElemeinekMeghatarozasa("SELECT COUNT(*) AS eredmeny FROM bakelit Where eloado like \"%" + keresett + "%\" or album like \"%" + keresett + "%\" or szam_cime like \"%" + keresett + "%\" or szam_hossza like \"%" + keresett + "%\" or fordulat like \"%" + keresett + "%\" or stilus like \"%" + keresett + "%\" or tulaj like \"%" + keresett + "%\" or PG like \"%" + keresett + "%\" or CreatedDate like \"%" + keresett + "%\" or kolcson like \"%" + keresett + "%\" or hely_azon like \"%" + keresett + "%\"");
-                lsg = string.Format("SELECT eloado, album, szam_cime, szam_hossza, fordulat, stilus, tulaj, PG, CreatedDate, kolcson, hely_azon FROM bakelit where eloado like \"%" + keresett + "%\" or album like \"%" + keresett + "%\" or szam_cime like \"%" + keresett + "%\" or szam_hossza like \"%" + keresett + "%\" or fordulat like \"%" + keresett + "%\" or stilus like \"%" + keresett + "%\" or tulaj like \"%" + keresett + "%\" or PG like \"%" + keresett + "%\" or CreatedDate like \"%" + keresett + "%\" or kolcson like \"%" + keresett + "%\" or hely_azon like \"%" + keresett + "%\" ORDER BY eloado, album");
+                lsg = "SELECT eloado, album, szam_cime, szam_hossza, fordulat, stilus, tulaj, PG, CreatedDate, kolcson, hely_azon FROM bakelit where eloado like \"%" + keresett + "%\" or album like \"%" + keresett + "%\" or szam_cime like \"%" + keresett + "%\" or szam_hossza like \"%" + keresett + "%\" or fordulat like \"%" + keresett + "%\" or stilus like \"%" + keresett + "%\" or tulaj like \"%" + keresett + "%\" or PG like \"%" + keresett + "%\" or CreatedDate like \"%" + keresett + "%\" or kolcson like \"%" + keresett + "%\" or hely_azon like \"%" + keresett + "%\" ORDER BY eloado, album";
             }
             else if (oszlop != "MindenKategoria")
                 if (txtBxKeresoMezo.Text != "")
                 {
                     ossz = ListaElemeinekMeghatarozasa("SELECT COUNT(*) AS eredmeny FROM bakelit Where " + oszlop + " like \"%" + keresett + "%\"");
-                    lsg = string.Format("SELECT eloado, album, szam_cime, szam_hossza, fordulat, stilus, tulaj, PG, CreatedDate, kolcson, hely_azon FROM bakelit where " + oszlop + " like \"%" + keresett + "%\" ORDER BY eloado, album");
+                    lsg = "SELECT eloado, album, szam_cime, szam_hossza, fordulat, stilus, tulaj, PG, CreatedDate, kolcson, hely_azon FROM bakelit where " + oszlop + " like \"%" + keresett + "%\" ORDER BY eloado, album";
                 }
 
             da = new OleDbDataAdapter(lsg, counts);
@@ -254,7 +254,7 @@ namespace Listazo
                     ossz = ListaElemeinekMeghatarozasa("SELECT COUNT(*) AS eredmeny FROM " + SqlAzonosito(cmbBxEgyeniTablaKivalasztasa.Text) + " Where " + SqlAzonosito(oszlop) + " like \"%" + keresett + "%\"");
                     // Selects the configured columns plus tulaj, hely_azon and kolcson. There is
                     // no ORDER BY, so rows come in the order the provider returns them.
-                    lsg = string.Format("SELECT "+ EgyeniKeresesOszlopnevek +", tulaj, hely_azon, kolcson FROM " + SqlAzonosito(cmbBxEgyeniTablaKivalasztasa.Text) + " where " + SqlAzonosito(oszlop) + " like \"%" + keresett + "%\"");
+                    lsg = "SELECT "+ EgyeniKeresesOszlopnevek +", tulaj, hely_azon, kolcson FROM " + SqlAzonosito(cmbBxEgyeniTablaKivalasztasa.Text) + " where " + SqlAzonosito(oszlop) + " like \"%" + keresett + "%\"";
                 }
                 else
                 {

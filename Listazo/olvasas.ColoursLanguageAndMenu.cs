@@ -597,8 +597,7 @@ namespace Listazo {
             while (Reader.Read()) {
                 // The query must return a column named "eredmeny". Only the value from the last
                 // row read is kept. If there are no rows, osszesFolyamat keeps its earlier value.
-                // Int16.Parse throws for counts above 32767.
-                osszesFolyamat = Int16.Parse(Reader.GetValue(listaMennyisgeIndex).ToString());
+                osszesFolyamat = int.Parse(Reader.GetValue(listaMennyisgeIndex).ToString());
             }
             Reader.Close();
             listaSzamlalas.Dispose();

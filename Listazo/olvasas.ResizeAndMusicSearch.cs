@@ -290,7 +290,7 @@ namespace Listazo
 
                 int sorok = ListaElemeinekMeghatarozasa("SELECT COUNT(*) AS eredmeny FROM zene_EloadoAlbum, zene_EloadoAlbum_szamok Where zene_EloadoAlbum.zene_EloadoAlbum_szamok_primaryKey = zene_EloadoAlbum_szamok.zene_EloadoAlbum_primaryKey and (zene_EloadoAlbum.eloado like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.album like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.szam_cime like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.szam_hossza like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.meret like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.bitrata like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.stilus like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.diszk_kod like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.lossless like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.tulaj like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.PG like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.CreatedDate like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.kolcson like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.hely_azon like \"%" + txtBxKeresoMezo.Text + "%\")");
 
-                sqlQ = string.Format("SELECT eloado, album, szam_cime, szam_hossza, meret, bitrata, stilus, diszk_kod, tulaj, PG, CreatedDate, kolcson, lossless, hely_azon FROM zene_EloadoAlbum, zene_EloadoAlbum_szamok where zene_EloadoAlbum.zene_EloadoAlbum_szamok_primaryKey = zene_EloadoAlbum_szamok.zene_EloadoAlbum_primaryKey and (zene_EloadoAlbum.eloado like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.album like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.szam_cime like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.szam_hossza like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.meret like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.bitrata like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.stilus like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.diszk_kod like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.lossless like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.tulaj like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.PG like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.CreatedDate like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.kolcson like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.hely_azon like \"%" + txtBxKeresoMezo.Text + "%\") ORDER BY eloado, album, szam_cime");
+                sqlQ = "SELECT eloado, album, szam_cime, szam_hossza, meret, bitrata, stilus, diszk_kod, tulaj, PG, CreatedDate, kolcson, lossless, hely_azon FROM zene_EloadoAlbum, zene_EloadoAlbum_szamok where zene_EloadoAlbum.zene_EloadoAlbum_szamok_primaryKey = zene_EloadoAlbum_szamok.zene_EloadoAlbum_primaryKey and (zene_EloadoAlbum.eloado like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.album like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.szam_cime like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.szam_hossza like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.meret like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.bitrata like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum_szamok.stilus like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.diszk_kod like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.lossless like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.tulaj like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.PG like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.CreatedDate like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.kolcson like \"%" + txtBxKeresoMezo.Text + "%\" or zene_EloadoAlbum.hely_azon like \"%" + txtBxKeresoMezo.Text + "%\") ORDER BY eloado, album, szam_cime";
 
                 oda = new OleDbDataAdapter(sqlQ, counts);
                 if (oda != null)
@@ -345,7 +345,7 @@ namespace Listazo
 
                 zene_lekerdezes = ("SELECT  eloado, album, lossless, diszk_kod, hely_azon, tulaj, PG, CreatedDate, kolcson FROM zene_EloadoAlbum where " + oszlop + " like \"%" + txtBxKeresoMezo.Text + "%\" ORDER BY eloado, album");
 
-                sqlQ = string.Format(zene_lekerdezes, "");
+                sqlQ = zene_lekerdezes;
 
                 oda = new OleDbDataAdapter(sqlQ, counts);
                 if (oda != null)
@@ -386,14 +386,14 @@ namespace Listazo
                 string sqlQ = "";
                 OleDbDataAdapter oda = null;
 
-                if (txtBxKeresoMezo.Text != "")
+                if (txtBxKeresoMezo.Text != "" && oszlop != "MindenKategoria")
                 {
                     lbleloado.Text = "";
                     lblalbum.Text = "";
 
                     int sorok = ListaElemeinekMeghatarozasa("SELECT COUNT(*) AS eredmeny FROM zene_EloadoAlbum_szamok Where " + oszlop + " like \"%" + txtBxKeresoMezo.Text + "%\"");
 
-                    sqlQ = string.Format("SELECT szam_cime, szam_hossza, meret, bitrata, stilus FROM zene_EloadoAlbum_szamok WHERE " + oszlop + " like \"%" + txtBxKeresoMezo.Text + "%\" ORDER BY szam_cime");
+                    sqlQ = "SELECT szam_cime, szam_hossza, meret, bitrata, stilus FROM zene_EloadoAlbum_szamok WHERE " + oszlop + " like \"%" + txtBxKeresoMezo.Text + "%\" ORDER BY szam_cime";
 
                     oda = new OleDbDataAdapter(sqlQ, counts);
                     if (oda != null)
@@ -518,13 +518,13 @@ namespace Listazo
             {
                 sorok = ListaElemeinekMeghatarozasa("SELECT COUNT(*) AS eredmeny FROM zene_Valogatasok Where eloado like \"%" + txtBxKeresoMezo.Text + "%\" or album like \"%" + txtBxKeresoMezo.Text + "%\" or szam_cime like \"%" + txtBxKeresoMezo.Text + "%\" or szam_hossza like \"%" + txtBxKeresoMezo.Text + "%\" or meret like \"%" + txtBxKeresoMezo.Text + "%\" or bitrata like \"%" + txtBxKeresoMezo.Text + "%\" or stilus like \"%" + txtBxKeresoMezo.Text + "%\" or diszk_kod like \"%" + txtBxKeresoMezo.Text + "%\" or lossless like \"%" + txtBxKeresoMezo.Text + "%\" or tulaj like \"%" + txtBxKeresoMezo.Text + "%\" or PG like \"%" + txtBxKeresoMezo.Text + "%\" or CreatedDate like \"%" + txtBxKeresoMezo.Text + "%\" or kolcson like \"%" + txtBxKeresoMezo.Text + "%\" or hely_azon like \"%" + txtBxKeresoMezo.Text + "%\"");
 
-                sqlQ = string.Format("SELECT eloado, album, szam_cime, szam_hossza, meret, bitrata, stilus, diszk_kod, tulaj, PG, CreatedDate, kolcson, lossless, hely_azon FROM zene_Valogatasok where eloado like \"%" + txtBxKeresoMezo.Text + "%\" or album like \"%" + txtBxKeresoMezo.Text + "%\" or szam_cime like \"%" + txtBxKeresoMezo.Text + "%\" or szam_hossza like \"%" + txtBxKeresoMezo.Text + "%\" or meret like \"%" + txtBxKeresoMezo.Text + "%\" or bitrata like \"%" + txtBxKeresoMezo.Text + "%\" or stilus like \"%" + txtBxKeresoMezo.Text + "%\" or diszk_kod like \"%" + txtBxKeresoMezo.Text + "%\" or lossless like \"%" + txtBxKeresoMezo.Text + "%\" or tulaj like \"%" + txtBxKeresoMezo.Text + "%\" or PG like \"%" + txtBxKeresoMezo.Text + "%\" or CreatedDate like \"%" + txtBxKeresoMezo.Text + "%\" or kolcson like \"%" + txtBxKeresoMezo.Text + "%\" or hely_azon like \"%" + txtBxKeresoMezo.Text + "%\" ORDER BY eloado, album", "");
+                sqlQ = "SELECT eloado, album, szam_cime, szam_hossza, meret, bitrata, stilus, diszk_kod, tulaj, PG, CreatedDate, kolcson, lossless, hely_azon FROM zene_Valogatasok where eloado like \"%" + txtBxKeresoMezo.Text + "%\" or album like \"%" + txtBxKeresoMezo.Text + "%\" or szam_cime like \"%" + txtBxKeresoMezo.Text + "%\" or szam_hossza like \"%" + txtBxKeresoMezo.Text + "%\" or meret like \"%" + txtBxKeresoMezo.Text + "%\" or bitrata like \"%" + txtBxKeresoMezo.Text + "%\" or stilus like \"%" + txtBxKeresoMezo.Text + "%\" or diszk_kod like \"%" + txtBxKeresoMezo.Text + "%\" or lossless like \"%" + txtBxKeresoMezo.Text + "%\" or tulaj like \"%" + txtBxKeresoMezo.Text + "%\" or PG like \"%" + txtBxKeresoMezo.Text + "%\" or CreatedDate like \"%" + txtBxKeresoMezo.Text + "%\" or kolcson like \"%" + txtBxKeresoMezo.Text + "%\" or hely_azon like \"%" + txtBxKeresoMezo.Text + "%\" ORDER BY eloado, album";
             }
             else if (oszlop != "MindenKategoria" && txtBxKeresoMezo.Text != "")
             {
                 sorok = ListaElemeinekMeghatarozasa("SELECT COUNT(*) AS eredmeny FROM zene_Valogatasok Where " + oszlop + " like \"%" + txtBxKeresoMezo.Text + "%\"");
 
-                sqlQ = string.Format("SELECT eloado, album, szam_cime, szam_hossza, meret, bitrata, stilus, diszk_kod, tulaj, PG, CreatedDate, kolcson, lossless, hely_azon FROM zene_Valogatasok Where " + oszlop + " like \"%" + txtBxKeresoMezo.Text + "%\" ORDER BY eloado, album, szam_cime", "");
+                sqlQ = "SELECT eloado, album, szam_cime, szam_hossza, meret, bitrata, stilus, diszk_kod, tulaj, PG, CreatedDate, kolcson, lossless, hely_azon FROM zene_Valogatasok Where " + oszlop + " like \"%" + txtBxKeresoMezo.Text + "%\" ORDER BY eloado, album, szam_cime";
             }
 
             oda = new OleDbDataAdapter(sqlQ, counts);

@@ -221,10 +221,19 @@ namespace Listazo.Tests
 
             olvasas ablak = Inditas();
             var fulek = M<TabControl>(ablak, "tbCtrlOlvasas");
+            var kereso = M<ToolStripTextBox>(ablak, "txtBxKeresoMezo");
+            var oszlop = M<ToolStripComboBox>(ablak, "cmbBxKeresesOszlopban");
             Assert.Empty(TestHelper.Uzenetekkel(() =>
             {
                 Assert.Equal("1 találat", Talalat(ablak));
                 Assert.Equal(1, M<DataGridView>(ablak, "zeneiAlbumListBox1").Rows.Count);
+                // braces are searched for as typed, in one column and in all columns
+                kereso.Text = "{0}";
+                Assert.Equal(0, M<DataGridView>(ablak, "zeneiAlbumListBox1").Rows.Count);
+                oszlop.SelectedIndex = oszlop.Items.IndexOf(lang.nyelvt[124]);
+                kereso.Text = "{1}";
+                Assert.Equal(0, M<DataGridView>(ablak, "zeneiAlbumListBox1").Rows.Count);
+                kereso.Text = "";
                 for (int i = 1; i < 12; i++)
                 {
                     fulek.SelectedIndex = i;
@@ -246,6 +255,8 @@ namespace Listazo.Tests
                         Application.DoEvents();
                     }
                     Assert.True(Talalat(ablak) == "1 találat", fulek.SelectedTab.Name + ": " + Talalat(ablak));
+                    kereso.Text = "{";
+                    kereso.Text = "";
                 }
             }));
             Bezaras(ablak.Close);
