@@ -416,6 +416,8 @@ namespace Listazo
                     // overwrite question is needed.
                     torolheto = true;
                 }
+                else
+                    return;
             }
 
             // A path typed by hand still needs confirmation here. A path picked in the save dialog
@@ -477,6 +479,8 @@ namespace Listazo
                             {
                                 Directory.CreateDirectory(utvonal);
                             }
+                            else
+                                return;
                         }
 
                         if (Path.GetFileName(txtBxImpFajlHelye.Text) != "")

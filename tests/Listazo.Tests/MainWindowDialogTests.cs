@@ -222,6 +222,22 @@ namespace Listazo.Tests
                 + "\r\n[UserSettings]\r\nKepUtvonalTarolasa=False\r\nKepMasolasaUtvonalra=" + kepek + "\r\n");
             olvasas ablak = Inditas();
 
+            // a missing folder that the user does not want made: nothing is written, the dialog
+            // stays open
+            string nincs = Path.Combine(dir, "nincs", "lista.hmdl");
+            Action<string, string> elutasitva = (menu, mezo) => Assert.Equal(new[] { lang.nyelvt[141] + ": " + lang.nyelvt[235] },
+                TestHelper.Uzenetekkel(() => Ablakkal<export_import>(x =>
+                {
+                    TestHelper.Vezerlo<TextBox>(x, "txtBxExpImpUtvonal").Text = lista;
+                    TestHelper.Vezerlo<TextBox>(x, mezo).Text = nincs;
+                    TestHelper.Vezerlo<Button>(x, "btnOK").PerformClick();
+                    Assert.True(x.Visible);
+                    x.Close();
+                }, () => Katt(ablak, menu))));
+            elutasitva("MenuKatalogusExport", "txtBxExpImpUtvonal");
+            elutasitva("MenuKatalogusImport", "txtBxImpFajlHelye");
+            Assert.False(Directory.Exists(Path.GetDirectoryName(nincs)));
+
             string ki = Path.Combine(dir, "mentes", "lista.hmdl");
             var uzenetek = TestHelper.Uzenetekkel(() => Ablakkal<export_import>(x =>
             {

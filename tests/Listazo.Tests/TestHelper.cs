@@ -66,8 +66,8 @@ namespace Listazo.Tests
                         // its buttons, in the order of MessageBoxButtons (Yes first)
                         var gombok = f.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as Button[];
                         var fajta = f.GetType().GetField("msgbox_buttons", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f);
-                        if (igen && gombok != null && MessageBoxButtons.YesNo.Equals(fajta))
-                            gombok[0].PerformClick();
+                        if (gombok != null && MessageBoxButtons.YesNo.Equals(fajta))
+                            gombok[igen ? 0 : 1].PerformClick();
                         else
                             f.Close();
                     }
