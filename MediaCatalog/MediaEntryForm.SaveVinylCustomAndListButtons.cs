@@ -418,6 +418,7 @@ namespace MediaCatalog
 						{									
 							Letezik = tmpLetezik_tabla_a_tablanevekben.GetValue(iOrdinallemez_2111).ToString();									
 						}						
+						tmpLetezik_tabla_a_tablanevekben.Close();
 						
 						for (int x = 0; x < lstBxSajatOszlopnevek.Items.Count; x++)
 						{
