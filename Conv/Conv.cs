@@ -51,11 +51,12 @@ namespace Conv
         public static string ValogatasAlbumBekeres = "";
         public static string ValogatasCimBekeres = "";
         /// <summary>
-        /// Copies of the two combo box selections, taken on the UI thread before the worker starts;
-        /// the split loop in ValogatasConv reads these, not the controls.
+        /// Copies of the two combo box selections and of the owner, taken on the UI thread before the
+        /// worker starts; the split loop in ValogatasConv and the inserts read these, not the controls.
         /// </summary>
         private static string eloadoCimElvalasztoKarakter = "";
         private static string eloadoCimCserelendoKarakter = "";
+        private static string tulajNeve = "";
         /// <summary>
         /// Holds the unsplit compilation text for the dialog when no separator could be found.
         /// </summary>
@@ -340,6 +341,7 @@ namespace Conv
                         btnOK.Visible = false;
                         eloadoCimElvalasztoKarakter = cmbBxElvalasztojel.Text;
                         eloadoCimCserelendoKarakter = cmbBxCsereles.Text;
+                        tulajNeve = txtBxTulaj.Text;
                         txtBxMegnyitando.ReadOnly = true;
                         txtBxMentendo.ReadOnly = true;
                         nyilvantartasFajlLetrehozasDelegate nyilvantartasFajlLetrehozasDD = new nyilvantartasFajlLetrehozasDelegate(nyilvantartasFajlLetrehozasFuttatas);
@@ -399,9 +401,9 @@ namespace Conv
             sfd.ShowDialog();
             if (sfd.FileName != "")
                 txtBxMentendo.Text = sfd.FileName;
-            // SaveFileDialog.OverwritePrompt is true by default, so after this dialog torolheto is
-            // set whatever the user chose.
-            if (sfd.OverwritePrompt)
+            // SaveFileDialog.OverwritePrompt is true by default, so a file chosen in this dialog was
+            // already confirmed for overwriting; cancelling leaves FileName empty and torolheto as it was.
+            if (sfd.FileName != "" && sfd.OverwritePrompt)
                 files.files.torolheto = true;
         }
 
@@ -617,9 +619,8 @@ namespace Conv
                 int szerzoAlbumSzam = olvasas.GetOrdinal("eredmeny");
                 while (olvasas.Read())
                 {
-                    // The count query returns one row. Int16.Parse throws above 32767, which the
-                    // outer catch here turns into ErrorConv.
-                    osszesFolyamat = Int16.Parse(olvasas.GetValue(szerzoAlbumSzam).ToString());
+                    // The count query returns one row.
+                    osszesFolyamat = int.Parse(olvasas.GetValue(szerzoAlbumSzam).ToString());
                 }
                 folyamat.BeginInvoke(d2, new Object[] { 16 });
                 if (osszesFolyamat != 0)
@@ -641,7 +642,7 @@ namespace Conv
                                 OleDbCommand parancs3 = new OleDbCommand("INSERT INTO zene_EloadoAlbum (eloado, album, tulaj) VALUES (?, ?, ?)");
                                 parancs3.Parameters.AddWithValue("?", eloadok);
                                 parancs3.Parameters.AddWithValue("?", albumok);
-                                parancs3.Parameters.AddWithValue("?", txtBxTulaj.Text);
+                                parancs3.Parameters.AddWithValue("?", tulajNeve);
                                 parancs3.Connection = ujfajl;
                                 parancs3.ExecuteNonQuery();
                             }
@@ -768,7 +769,7 @@ namespace Conv
             int cimValogatasok = olvasasValogatasok.GetOrdinal("eredmeny");
             while (olvasasValogatasok.Read())
             {
-                osszesFolyamat = Int16.Parse(olvasasValogatasok.GetValue(cimValogatasok).ToString());
+                osszesFolyamat = int.Parse(olvasasValogatasok.GetValue(cimValogatasok).ToString());
             }
             folyamat.BeginInvoke(d2, new Object[] { 17 });
             if (osszesFolyamat != 0)
@@ -890,7 +891,7 @@ namespace Conv
                             parancsValogatasok3.Parameters.AddWithValue("?", meretVal);
                             parancsValogatasok3.Parameters.AddWithValue("?", bitVal);
                             parancsValogatasok3.Parameters.AddWithValue("?", kodV);
-                            parancsValogatasok3.Parameters.AddWithValue("?", txtBxTulaj.Text);
+                            parancsValogatasok3.Parameters.AddWithValue("?", tulajNeve);
                             parancsValogatasok3.Connection = ujfajl;
                             parancsValogatasok3.ExecuteNonQuery();
                             ValogatasEloadoBekeres = "";
@@ -922,8 +923,7 @@ namespace Conv
             int cimDVD = olvasasDVD.GetOrdinal("eredmeny");
             while (olvasasDVD.Read())
             {
-                // Int16.Parse throws for counts above 32767.
-                osszesFolyamat = Int16.Parse(olvasasDVD.GetValue(cimDVD).ToString());
+                osszesFolyamat = int.Parse(olvasasDVD.GetValue(cimDVD).ToString());
             }
             folyamat.BeginInvoke(d2, new Object[] { 18 });
             if (osszesFolyamat != 0)
@@ -966,7 +966,7 @@ namespace Conv
                             parancsDVD3.Parameters.AddWithValue("?", dvdDvdDarab);
                             parancsDVD3.Parameters.AddWithValue("?", dvdHossz);
                             parancsDVD3.Parameters.AddWithValue("?", dvdStilus);
-                            parancsDVD3.Parameters.AddWithValue("?", txtBxTulaj.Text);
+                            parancsDVD3.Parameters.AddWithValue("?", tulajNeve);
                             parancsDVD3.Connection = ujfajl;
                             parancsDVD3.ExecuteNonQuery();
                         }
@@ -996,7 +996,7 @@ namespace Conv
             int cimDivX = olvasasDivX.GetOrdinal("eredmeny");
             while (olvasasDivX.Read())
             {
-                osszesFolyamat = Int16.Parse(olvasasDivX.GetValue(cimDivX).ToString());
+                osszesFolyamat = int.Parse(olvasasDivX.GetValue(cimDivX).ToString());
             }
             folyamat.BeginInvoke(d2, new Object[] { 21 });
             if (osszesFolyamat != 0)
@@ -1052,7 +1052,7 @@ namespace Conv
                             parancsDivX3.Parameters.AddWithValue("?", divxVcodec);
                             parancsDivX3.Parameters.AddWithValue("?", divxHcodec);
                             parancsDivX3.Parameters.AddWithValue("?", divxPurp);
-                            parancsDivX3.Parameters.AddWithValue("?", txtBxTulaj.Text);
+                            parancsDivX3.Parameters.AddWithValue("?", tulajNeve);
                             parancsDivX3.Connection = ujfajl;
                             parancsDivX3.ExecuteNonQuery();
                         }
@@ -1082,7 +1082,7 @@ namespace Conv
             int nevJatek = olvasasJatekok.GetOrdinal("eredmeny");
             while (olvasasJatekok.Read())
             {
-                osszesFolyamat = Int16.Parse(olvasasJatekok.GetValue(nevJatek).ToString());
+                osszesFolyamat = int.Parse(olvasasJatekok.GetValue(nevJatek).ToString());
             }
             folyamat.BeginInvoke(d2, new Object[] { 24 });
             if (osszesFolyamat != 0)
@@ -1115,7 +1115,7 @@ namespace Conv
                             parancsJatekok3.Parameters.AddWithValue("?", jatekMegjegyzes);
                             parancsJatekok3.Parameters.AddWithValue("?", jatekMeret);
                             parancsJatekok3.Parameters.AddWithValue("?", jatekKod);
-                            parancsJatekok3.Parameters.AddWithValue("?", txtBxTulaj.Text);
+                            parancsJatekok3.Parameters.AddWithValue("?", tulajNeve);
                             parancsJatekok3.Connection = ujfajl;
                             parancsJatekok3.ExecuteNonQuery();
                         }
@@ -1145,7 +1145,7 @@ namespace Conv
             int programNev = olvasasPrograms.GetOrdinal("eredmeny");
             while (olvasasPrograms.Read())
             {
-                osszesFolyamat = Int16.Parse(olvasasPrograms.GetValue(programNev).ToString());
+                osszesFolyamat = int.Parse(olvasasPrograms.GetValue(programNev).ToString());
             }
             folyamat.BeginInvoke(d2, new Object[] { 25 });
             if (osszesFolyamat != 0)
@@ -1177,7 +1177,7 @@ namespace Conv
                             parancsPrograms3.Parameters.AddWithValue("?", progMegjegyzes);
                             parancsPrograms3.Parameters.AddWithValue("?", progoMeret);
                             parancsPrograms3.Parameters.AddWithValue("?", progKod);
-                            parancsPrograms3.Parameters.AddWithValue("?", txtBxTulaj.Text);
+                            parancsPrograms3.Parameters.AddWithValue("?", tulajNeve);
                             parancsPrograms3.Connection = ujfajl;
                             parancsPrograms3.ExecuteNonQuery();
                         }
@@ -1207,7 +1207,7 @@ namespace Conv
             int cimVHS = olvasasVHS.GetOrdinal("eredmeny");
             while (olvasasVHS.Read())
             {
-                osszesFolyamat = Int16.Parse(olvasasVHS.GetValue(cimVHS).ToString());
+                osszesFolyamat = int.Parse(olvasasVHS.GetValue(cimVHS).ToString());
             }
             folyamat.BeginInvoke(d2, new Object[] { 26 });
             if (osszesFolyamat != 0)
@@ -1244,7 +1244,7 @@ namespace Conv
                             parancsVHS3.Parameters.AddWithValue("?", vhsHang);
                             parancsVHS3.Parameters.AddWithValue("?", vhsHossz);
                             parancsVHS3.Parameters.AddWithValue("?", vhsKazetta);
-                            parancsVHS3.Parameters.AddWithValue("?", txtBxTulaj.Text);
+                            parancsVHS3.Parameters.AddWithValue("?", tulajNeve);
                             parancsVHS3.Connection = ujfajl;
                             parancsVHS3.ExecuteNonQuery();
                         }
@@ -1276,7 +1276,7 @@ namespace Conv
             int cimKonyv = olvasasKonyv.GetOrdinal("eredmeny");
             while (olvasasKonyv.Read())
             {
-                osszesFolyamat = Int16.Parse(olvasasKonyv.GetValue(cimKonyv).ToString());
+                osszesFolyamat = int.Parse(olvasasKonyv.GetValue(cimKonyv).ToString());
             }
             folyamat.BeginInvoke(d2, new Object[] { 27 });
             if (osszesFolyamat != 0)
@@ -1311,7 +1311,7 @@ namespace Conv
                             parancsKonyv3.Parameters.AddWithValue("?", konyvOldal);
                             parancsKonyv3.Parameters.AddWithValue("?", konyvKiadasEve);
                             parancsKonyv3.Parameters.AddWithValue("?", konyvSorozatResze);
-                            parancsKonyv3.Parameters.AddWithValue("?", txtBxTulaj.Text);
+                            parancsKonyv3.Parameters.AddWithValue("?", tulajNeve);
                             parancsKonyv3.Connection = ujfajl;
                             parancsKonyv3.ExecuteNonQuery();
                         }
@@ -1355,14 +1355,18 @@ namespace Conv
         #region Escape kilépés
 
         /// <summary>
-        /// Escape closes the form directly, without going through btnMegse_Click, so neither the
-        /// cancellation request nor the last-opened bookkeeping there happens.
+        /// Escape closes the form directly, without the last-opened bookkeeping of btnMegse_Click.
+        /// While the worker runs, it only requests cancellation, as btnMegse_Click does, so the form
+        /// stays until the run ends.
         /// </summary>
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             if (keyData == Keys.Escape)
             {
-                this.Close();
+                if (hatterSzal.IsBusy)
+                    hatterSzal.CancelAsync();
+                else
+                    this.Close();
                 return true;
             }
             return base.ProcessCmdKey(ref msg, keyData);

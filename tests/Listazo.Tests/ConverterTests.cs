@@ -31,6 +31,7 @@ CREATE TABLE konyv (szerzo TEXT, cim TEXT, oldal TEXT, kiadas_eve TEXT, sorozat_
 INSERT INTO eloado VALUES ('Omega', '10000 lépés', 7);
 INSERT INTO szamok VALUES ('Petróleumlámpa', '3:10:00', '4 MB', '192', 'CD-1', 7);
 INSERT INTO szamok VALUES ('Tíz év az egy nap', '4:00:00', '5 MB', '192', 'CD-1', 7);
+WITH RECURSIVE n(i) AS (SELECT 1 UNION ALL SELECT i + 1 FROM n WHERE i < 32768) INSERT INTO szamok (CIM) SELECT 'Árva szám' FROM n;
 INSERT INTO Valogatasok VALUES ('Illés - Little Richard', 'Slágerek', '2:30:00', '128', '3 MB', 'CD-2');
 INSERT INTO Valogatasok VALUES ('Kossuth Lajos táviratot küldött', 'Slágerek', '2:40:00', '128', '3 MB', 'CD-2');
 INSERT INTO DVD_Filmek VALUES ('A tanú', 'The Witness', 'Magyar', '', '1', '1:48:00', 'Vígjáték');
@@ -51,16 +52,40 @@ INSERT INTO konyv VALUES ('Jókai Mór', 'Az arany ember', '480', '1872', '');";
             string dir = ProgramMappa();
             string regi = RegiKatalogus(dir);
             string uj = Path.Combine(dir, "uj lista.hmdl");
+            string megtartando = Path.Combine(dir, "megtartando.hmdl");
+            File.WriteAllText(megtartando, "régi");
+            string megszakitott = Path.Combine(dir, "megszakitott.hmdl");
             olvasas ablak = Inditas();
             string[] uzenetek = null;
             Ablakkal<Conv.Conv>(c =>
             {
                 TestHelper.Vezerlo<TextBox>(c, "txtBxMegnyitando").Text = regi;
-                TestHelper.Vezerlo<TextBox>(c, "txtBxMentendo").Text = uj;
                 TestHelper.Vezerlo<ComboBox>(c, "cmbBxElvalasztojel").SelectedItem = "-";
                 TestHelper.Vezerlo<ComboBox>(c, "cmbBxCsereles").SelectedItem = "_";
                 TestHelper.Vezerlo<TextBox>(c, "txtBxTulaj").Text = "Kovács Éva";
                 var szal = TestHelper.Vezerlo<BackgroundWorker>(c, "hatterSzal");
+                Action varakozas = () =>
+                {
+                    var vege = DateTime.Now.AddSeconds(60);
+                    while (szal.IsBusy && DateTime.Now < vege)
+                        Application.DoEvents();
+                };
+                // an existing target kept with No, and the save dialog cancelled: nothing starts
+                TestHelper.Vezerlo<TextBox>(c, "txtBxMentendo").Text = megtartando;
+                Assert.Equal(new[] { lang.nyelvt[149] + ": " + lang.nyelvt[148] }, TestHelper.Uzenetekkel(() =>
+                    Fajlvalasztassal(null, () => TestHelper.Vezerlo<Button>(c, "btnOK").PerformClick())));
+                Assert.False(szal.IsBusy);
+                Assert.Equal("régi", File.ReadAllText(megtartando));
+                // Escape during a run stops it before the next category, and the form stays
+                TestHelper.Vezerlo<TextBox>(c, "txtBxMentendo").Text = megszakitott;
+                TestHelper.Vezerlo<Button>(c, "btnOK").PerformClick();
+                var esc = Message.Create(c.Handle, 0x100, (IntPtr)Keys.Escape, IntPtr.Zero);
+                c.PreProcessMessage(ref esc);
+                varakozas();
+                Assert.Equal(DialogResult.None, c.DialogResult);
+                Assert.True(TestHelper.Vezerlo<Button>(c, "btnOK").Visible);
+
+                TestHelper.Vezerlo<TextBox>(c, "txtBxMentendo").Text = uj;
                 uzenetek = TestHelper.Uzenetekkel(() =>
                     // a compilation title without the separator is split by hand
                     Ablakkal<Conv.ValogatasSzetvalasztas>(v =>
@@ -73,9 +98,7 @@ INSERT INTO konyv VALUES ('Jókai Mór', 'Az arany ember', '480', '1872', '');";
                     }, () =>
                     {
                         TestHelper.Vezerlo<Button>(c, "btnOK").PerformClick();
-                        var vege = DateTime.Now.AddSeconds(60);
-                        while (szal.IsBusy && DateTime.Now < vege)
-                            Application.DoEvents();
+                        varakozas();
                     })).ToArray();
                 c.Close();
             }, () => Katt(ablak, "konvertalas"));
@@ -93,6 +116,7 @@ INSERT INTO konyv VALUES ('Jókai Mór', 'Az arany ember', '480', '1872', '');";
             foreach (string tabla in new[] { "games", "progs", "VHS_filmek" })
                 Assert.Equal("Kovács Éva", Sorok(uj, "SELECT tulaj FROM " + tabla).Rows[0][0]);
             Assert.Equal("Jókai Mór", Sorok(uj, "SELECT iro FROM konyv").Rows[0][0]);
+            Assert.Equal(0, Sorok(megszakitott, "SELECT * FROM games").Rows.Count);
         }
     }
 }

@@ -89,7 +89,7 @@ namespace Listazo.Tests
             Assert.True(kesz, typeof(T).Name + " did not open");
         }
 
-        /// <summary>Runs a call that shows a file dialog, and types fajl into it.</summary>
+        /// <summary>Runs a call that shows a file dialog, and types fajl into it (null: cancels it).</summary>
         static void Fajlvalasztassal(string fajl, Action hivas)
         {
             bool kesz = false;
@@ -102,8 +102,9 @@ namespace Listazo.Tests
                     kesz = true;
                     object dialogus = ablak.GetType().GetField("owner", Rejtett).GetValue(ablak);
                     Type t = typeof(FileDialog);
-                    ((ComboBox)t.GetField("fileNameComboBox", Rejtett).GetValue(dialogus)).Text = fajl;
-                    ((Button)t.GetField("openSaveButton", Rejtett).GetValue(dialogus)).PerformClick();
+                    if (fajl != null)
+                        ((ComboBox)t.GetField("fileNameComboBox", Rejtett).GetValue(dialogus)).Text = fajl;
+                    ((Button)t.GetField(fajl == null ? "cancelButton" : "openSaveButton", Rejtett).GetValue(dialogus)).PerformClick();
                 }
             };
             idozito.Start();
